@@ -32,14 +32,14 @@ using System.Windows.Forms;
 		{
 			if (e.Delta > 0)
 			{
-				decimal factor = (decimal)StaticHelpers.powf((float)IncrementFactor, e.Delta / 120f);
+				decimal factor = (decimal)Module1.powf((float)IncrementFactor, e.Delta / 120f);
 				multiplyValueWithFactor(factor);
 			}
 			else if (e.Delta < 0)
 			{
 				float power = Math.Abs(e.Delta) / 120f;
 				float IncrementFactorFloat = (float)DecrementFactor;
-				decimal factor = (decimal)StaticHelpers.powf(IncrementFactorFloat, power);
+				decimal factor = (decimal)Module1.powf(IncrementFactorFloat, power);
 				multiplyValueWithFactor(factor);
 			}
 		}

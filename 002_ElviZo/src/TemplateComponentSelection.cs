@@ -32,7 +32,7 @@ public class TemplateComponentSelection : GroupBox
         buttonSelectComp.Size = new System.Drawing.Size(75, 30);
         // in case of windows 10 - make it with style system, otherwise it is large and really unclever
         buttonSelectComp.FlatStyle = System.Windows.Forms.FlatStyle.System;
-        buttonSelectComp.Image = new Bitmap(Module1.getRootPath() + @"Arts\selection.png");
+        buttonSelectComp.Image = new Bitmap(Module1.getRootPath() + "Arts/selection.png");
         buttonSelectComp.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
         buttonSelectComp.Text = "Component";
 

@@ -31,7 +31,7 @@ public class TemplateElementsSelection : GroupBox
         buttonSelectElems = new ButtonSelectionTemplate(graphicPanelStates.SELECT_ELEMENTS);
         
         buttonSelectElems.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-        buttonSelectElems.Image = new Bitmap(Module1.getRootPath() + @"Arts\selection.png");
+        buttonSelectElems.Image = new Bitmap(Module1.getRootPath() + "Arts/selection.png");
 
         buttonSelectElems.AutoSize = true;
         buttonSelectElems.Text = "Elements";

@@ -51,7 +51,7 @@ using System.Windows.Forms;
 			// buttonSelectNodes
 			//
 			this.buttonSelectNodes.TextImageRelation = TextImageRelation.ImageBeforeText;
-			this.buttonSelectNodes.Image = new Bitmap(StaticHelpers.getRootPath() + @"Arts\selection.png");
+			this.buttonSelectNodes.Image = new Bitmap(Module1.getRootPath() + "Arts/selection.png");
 			this.buttonSelectNodes.AutoSize = true;
 			this.buttonSelectNodes.Text = "Nodes";
 			

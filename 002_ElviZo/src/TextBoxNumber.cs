@@ -24,20 +24,20 @@ public partial class TextBoxNumber : TextBox
     //Event: onEnter
     protected void onEnter(object s, System.EventArgs e)
     {
-        if (formatType == TextBoxNumberFormat.REALNUMBER && this.Text == "0.000")
+        if (formatType == TextBoxNumberFormat.FLOAT && this.Text == "0.000")
         {
             this.TextChanged -= onTextChanged;
             this.Text = "";
             this.TextChanged += onTextChanged;
 
         }
-        else if (formatType == TextBoxNumberFormat.INT && this.Text == "0")
+        else if (formatType == TextBoxNumberFormat.INTEGER && this.Text == "0")
         {
             this.TextChanged -= onTextChanged;
             this.Text = "";
             this.TextChanged += onTextChanged;
         }
-        else if (formatType == TextBoxNumberFormat.E404 && this.Text == "0.000E+00")
+        else if (formatType == TextBoxNumberFormat.FLOAT_EXPONENTIAL && this.Text == "0.000E+00")
         {
             this.TextChanged -= onTextChanged;
             this.Text = "";

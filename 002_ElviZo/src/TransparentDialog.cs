@@ -127,4 +127,17 @@ public partial class TransparentDialog : Form
     {
         applyTransparency((byte)((float)trackBar1.Value / 100.0 * 255 * 0.3));
     }
+
+    //Method: applyTransparency - give the alpha to the renderer and the cave for each checked component
+    private unsafe void applyTransparency(byte alpha)
+    {
+        foreach (TreeNode node in treeview.Nodes)
+        {
+            if (node.Checked)
+            {
+                graphics->setComponentTransparency(node.Index, alpha);
+                socketSender->sendComponentTransparency(node.Index, alpha);
+            }
+        }
+    }
 }

@@ -8,14 +8,9 @@ using System.Drawing;
 
 using System.Threading;
 
-using vtkFramework;
-using PlotterWidget;
 
-using template;
 
-using inputfilecheck;
 
-using RapidFramework;
 
 public partial class basicGui
     {
@@ -40,11 +35,11 @@ public partial class basicGui
             this.linearAnimationSlideBar = new System.Windows.Forms.TrackBar();
             this.linearAnimationTimer = new System.Windows.Forms.Timer(this.components);
 
-            this.linearSkipToBeginImage = new System.Drawing.Bitmap("arts\\skip_to_end_rev.png");
-            this.linearPlayFwdImage = new System.Drawing.Bitmap("arts\\play_fwd_1.png");
-            this.linearPlayRevImage = new System.Drawing.Bitmap("arts\\play_rev_1.png");
-            this.linearSkipToEndImage = new System.Drawing.Bitmap("arts\\skip_to_end_fwd.png");
-            this.linearPauseImage = new System.Drawing.Bitmap("arts\\pause.png");
+            this.linearSkipToBeginImage = new System.Drawing.Bitmap("Arts/skip_to_end_rev.png");
+            this.linearPlayFwdImage = new System.Drawing.Bitmap("Arts/play_fwd_1.png");
+            this.linearPlayRevImage = new System.Drawing.Bitmap("Arts/play_rev_1.png");
+            this.linearSkipToEndImage = new System.Drawing.Bitmap("Arts/skip_to_end_fwd.png");
+            this.linearPauseImage = new System.Drawing.Bitmap("Arts/pause.png");
 
 
             double animationTimestep = 0.100;
@@ -303,11 +298,11 @@ public partial class basicGui
             this.modalAnimationSlideBar = new System.Windows.Forms.TrackBar();
             this.modalAnimationTimer = new System.Windows.Forms.Timer(this.components);
 
-            this.skipToBeginImage = new System.Drawing.Bitmap("arts\\skip_to_end_rev.png");
-            this.playFwdImage = new System.Drawing.Bitmap("arts\\play_fwd_1.png");
-            this.playRevImage = new System.Drawing.Bitmap("arts\\play_rev_1.png");
-            this.skipToEndImage = new System.Drawing.Bitmap("arts\\skip_to_end_fwd.png");
-            this.pauseImage = new System.Drawing.Bitmap("arts\\pause.png");
+            this.skipToBeginImage = new System.Drawing.Bitmap("Arts/skip_to_end_rev.png");
+            this.playFwdImage = new System.Drawing.Bitmap("Arts/play_fwd_1.png");
+            this.playRevImage = new System.Drawing.Bitmap("Arts/play_rev_1.png");
+            this.skipToEndImage = new System.Drawing.Bitmap("Arts/skip_to_end_fwd.png");
+            this.pauseImage = new System.Drawing.Bitmap("Arts/pause.png");
 
             double min = -1.0;
             double max = 1.0;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 public partial class basicGui : Form
 {
     //-------------------------------CATCave---------------------------------------
-    public SplitContainer splitContainer2;
     protected templateEditPanel CATCavePanel;
     protected TableLayoutPanel CATCaveGrid;
 

@@ -10,8 +10,8 @@ public partial class basicGui : Form
      protected void InitializeComponent()
     {
         // Icons
-        icon_animation_play = new Bitmap("arts\\animation_play_16.png");
-        icon_animation_stop = new Bitmap("arts\\animation_stop_16.png");
+        icon_animation_play = new Bitmap("Arts/animation_play_16.png");
+        icon_animation_stop = new Bitmap("Arts/animation_stop_16.png");
         // Others
         this.components = new System.ComponentModel.Container();
 
@@ -324,9 +324,9 @@ public partial class basicGui : Form
 
         // Animation split button and place texture button
         this.animationTooStripSplitButton = new System.Windows.Forms.ToolStripSplitButton();
-        this.modalAnimationToolStripItem = new System.Windows.Forms.ToolStripMenuItem("Modal Animation", new Bitmap("Arts\\modal_animation.png"), this.modalAnimationToolStripButton_Click);
-        this.linearAnimationToolStripItem = new System.Windows.Forms.ToolStripMenuItem("Linear Animation", new Bitmap("Arts\\auto_replay.png"), this.linearAnimationToolStripButton_Click);
-        this.placeTextureToolStripButton = new System.Windows.Forms.ToolStripButton("Place Texture", new Bitmap("Arts\\placeTexture.png"), this.OnShowPlaceTexturePanel);
+        this.modalAnimationToolStripItem = new System.Windows.Forms.ToolStripMenuItem("Modal Animation", new Bitmap("Arts/modal_animation.png"), this.modalAnimationToolStripButton_Click);
+        this.linearAnimationToolStripItem = new System.Windows.Forms.ToolStripMenuItem("Linear Animation", new Bitmap("Arts/auto_replay.png"), this.linearAnimationToolStripButton_Click);
+        this.placeTextureToolStripButton = new System.Windows.Forms.ToolStripButton("Place Texture", new Bitmap("Arts/placeTexture.png"), this.OnShowPlaceTexturePanel);
         this.placeTextureToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
         this.isBreak = false;
         this.isCloneCoordinate = false;
@@ -473,7 +473,7 @@ public partial class basicGui : Form
         // toolStripButtonNewSession
         // 
         this.toolStripButtonNewSession.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.toolStripButtonNewSession.Image = new Bitmap("arts\\new.png");
+        this.toolStripButtonNewSession.Image = new Bitmap("Arts/new.png");
         this.toolStripButtonNewSession.Name = "toolStripButton1";
         this.toolStripButtonNewSession.Size = new System.Drawing.Size(36, 57);
         this.toolStripButtonNewSession.Text = "New";
@@ -483,7 +483,7 @@ public partial class basicGui : Form
         // toolStripButtonOpenSession
         // 
         this.toolStripButtonOpenSession.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.toolStripButtonOpenSession.Image = new Bitmap("arts\\open.png");
+        this.toolStripButtonOpenSession.Image = new Bitmap("Arts/open.png");
         this.toolStripButtonOpenSession.Size = new System.Drawing.Size(36, 57);
         this.toolStripButtonOpenSession.ToolTipText = "Open models";
         this.toolStripButtonOpenSession.Click += new System.EventHandler(this.OnOpenSession_VisualizationModel);
@@ -491,7 +491,7 @@ public partial class basicGui : Form
         // toolStripButtonImportModel
         // 
         this.toolStripButtonImportModel.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.toolStripButtonImportModel.Image = new Bitmap("arts\\import_models.png");
+        this.toolStripButtonImportModel.Image = new Bitmap("Arts/import_models.png");
         this.toolStripButtonImportModel.Name = "toolStripButton2";
         this.toolStripButtonImportModel.Size = new System.Drawing.Size(36, 57);
         this.toolStripButtonImportModel.Text = "Import";
@@ -501,7 +501,7 @@ public partial class basicGui : Form
         // toolStripButtonSaveModelConfigurations
         // 
         this.toolStripButtonSaveModelConfigurations.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.toolStripButtonSaveModelConfigurations.Image = new Bitmap("arts\\save.png");
+        this.toolStripButtonSaveModelConfigurations.Image = new Bitmap("Arts/save.png");
         this.toolStripButtonSaveModelConfigurations.Size = new System.Drawing.Size(36, 57);
         this.toolStripButtonSaveModelConfigurations.ToolTipText = "Save model configurations";
         this.toolStripButtonSaveModelConfigurations.Click += new System.EventHandler(this.OnSaveModelConfigurations);
@@ -509,7 +509,7 @@ public partial class basicGui : Form
         // toolStripButton4
         // 
         this.toolStripButton4.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.toolStripButton4.Image = new Bitmap("arts\\import_results.png");
+        this.toolStripButton4.Image = new Bitmap("Arts/import_results.png");
         this.toolStripButton4.Name = "toolStripButton4";
         this.toolStripButton4.Size = new System.Drawing.Size(36, 57);
         this.toolStripButton4.Text = "toolStripButton4";
@@ -529,7 +529,7 @@ public partial class basicGui : Form
         // toolStripButtonFitView
         // 
         this.toolStripButtonFitView.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.toolStripButtonFitView.Image = new Bitmap("arts\\fit_to_width.png");
+        this.toolStripButtonFitView.Image = new Bitmap("Arts/fit_to_width.png");
         this.toolStripButtonFitView.Name = "toolStripButton6";
         this.toolStripButtonFitView.Size = new System.Drawing.Size(36, 57);
         this.toolStripButtonFitView.Text = "Fit view";
@@ -539,7 +539,7 @@ public partial class basicGui : Form
         // toolStripButtonZoomIn
         // 
         this.toolStripButtonZoomIn.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.toolStripButtonZoomIn.Image = new Bitmap("arts\\zoom_in.png");
+        this.toolStripButtonZoomIn.Image = new Bitmap("Arts/zoom_in.png");
         this.toolStripButtonZoomIn.Name = "toolStripButton7";
         this.toolStripButtonZoomIn.Size = new System.Drawing.Size(36, 57);
         this.toolStripButtonZoomIn.Text = "Zoom In";
@@ -548,7 +548,7 @@ public partial class basicGui : Form
         // toolStripButtonZoomOut
         // 
         this.toolStripButtonZoomOut.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.toolStripButtonZoomOut.Image = new Bitmap("arts\\zoom_out.png");
+        this.toolStripButtonZoomOut.Image = new Bitmap("Arts/zoom_out.png");
         this.toolStripButtonZoomOut.Name = "toolStripButton8";
         this.toolStripButtonZoomOut.Size = new System.Drawing.Size(36, 57);
         this.toolStripButtonZoomOut.Text = "Zoom out";
@@ -557,7 +557,7 @@ public partial class basicGui : Form
         // toolStripButton_SelectRotationCenter
         // 
         this.toolStripButton_SelectRotationCenter.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.toolStripButton_SelectRotationCenter.Image = new Bitmap("arts\\rotation_center.png");
+        this.toolStripButton_SelectRotationCenter.Image = new Bitmap("Arts/rotation_center.png");
         this.toolStripButton_SelectRotationCenter.Name = "toolStripButton5";
         this.toolStripButton_SelectRotationCenter.Size = new System.Drawing.Size(36, 57);
         this.toolStripButton_SelectRotationCenter.Text = "Select rotation center";
@@ -567,7 +567,7 @@ public partial class basicGui : Form
         // toolStripButton_TurnTable
         // 
         this.toolStripButton_TurnTable.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.toolStripButton_TurnTable.Image = new Bitmap("arts\\turn_table.png");
+        this.toolStripButton_TurnTable.Image = new Bitmap("Arts/turn_table.png");
         this.toolStripButton_TurnTable.Size = new System.Drawing.Size(36, 57);
         this.toolStripButton_TurnTable.Text = "Turn table motion";
         this.toolStripButton_TurnTable.Click += new System.EventHandler(this.OnTurnTable);
@@ -575,7 +575,7 @@ public partial class basicGui : Form
         // toolStripButton_cameraAction
         // 
         this.toolStripButton_cameraAction.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.toolStripButton_cameraAction.Image = new Bitmap("arts\\add_camera_action.png");
+        this.toolStripButton_cameraAction.Image = new Bitmap("Arts/add_camera_action.png");
         this.toolStripButton_cameraAction.Name = "toolStripButton5";
         this.toolStripButton_cameraAction.Size = new System.Drawing.Size(36, 57);
         this.toolStripButton_cameraAction.Text = "Add Camera Action";
@@ -584,7 +584,7 @@ public partial class basicGui : Form
         // toolStripButton_ShowCuttingPlanePanel
         // 
         this.toolStripButton_ShowCuttingPlanePanel.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.toolStripButton_ShowCuttingPlanePanel.Image = new Bitmap("arts\\cutting_plane.png");
+        this.toolStripButton_ShowCuttingPlanePanel.Image = new Bitmap("Arts/cutting_plane.png");
         this.toolStripButton_ShowCuttingPlanePanel.Name = "cuttingPlaneToolStripBtn";
         this.toolStripButton_ShowCuttingPlanePanel.Size = new System.Drawing.Size(36, 57);
         this.toolStripButton_ShowCuttingPlanePanel.Text = "toolStripButton14";
@@ -596,7 +596,7 @@ public partial class basicGui : Form
         this.toolStripButtonSnapOrientation.AutoSize = true;
         this.toolStripButtonSnapOrientation.BackColor = System.Drawing.SystemColors.Control;
         this.toolStripButtonSnapOrientation.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.toolStripButtonSnapOrientation.Image = new Bitmap(Module1.getRootPath() + "Arts\\viewSnap.png");
+        this.toolStripButtonSnapOrientation.Image = new Bitmap(Module1.getRootPath() + "Arts/viewSnap.png");
         this.toolStripButtonSnapOrientation.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
         this.toolStripButtonSnapOrientation.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
         this.toolStripButtonSnapOrientation.Text = "Snap";
@@ -616,12 +616,12 @@ public partial class basicGui : Form
         this.toolStripButtonComboRotation.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
         this.toolStripButtonComboRotation.DoubleClickEnabled = true;
         this.toolStripButtonComboRotation.DefaultItem = this.toolStripButtonRotatePosZ;
-        this.toolStripButtonComboRotation.Image = new Bitmap(Module1.getRootPath() + "Arts\\rotation_z_pos.png");
+        this.toolStripButtonComboRotation.Image = new Bitmap(Module1.getRootPath() + "Arts/rotation_z_pos.png");
         // 
         // toolStripButtonRotatePosX
         // 
         this.toolStripButtonRotatePosX.AutoSize = true;
-        this.toolStripButtonRotatePosX.Image = new Bitmap(Module1.getRootPath() + "Arts\\rotation_x_pos.png");
+        this.toolStripButtonRotatePosX.Image = new Bitmap(Module1.getRootPath() + "Arts/rotation_x_pos.png");
         this.toolStripButtonRotatePosX.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
         this.toolStripButtonRotatePosX.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
         this.toolStripButtonRotatePosX.Size = new System.Drawing.Size(110, 36);
@@ -632,7 +632,7 @@ public partial class basicGui : Form
         // toolStripButtonRotateNegX
         // 
         this.toolStripButtonRotateNegX.AutoSize = true;
-        this.toolStripButtonRotateNegX.Image = new Bitmap(Module1.getRootPath() + "Arts\\rotation_x_neg.png");
+        this.toolStripButtonRotateNegX.Image = new Bitmap(Module1.getRootPath() + "Arts/rotation_x_neg.png");
         this.toolStripButtonRotateNegX.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
         this.toolStripButtonRotateNegX.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
         this.toolStripButtonRotateNegX.Text = "Rotate -X";
@@ -642,7 +642,7 @@ public partial class basicGui : Form
         // toolStripButtonRotatePosY
         // 
         this.toolStripButtonRotatePosY.AutoSize = true;
-        this.toolStripButtonRotatePosY.Image = new Bitmap(Module1.getRootPath() + "Arts\\rotation_y_pos.png");
+        this.toolStripButtonRotatePosY.Image = new Bitmap(Module1.getRootPath() + "Arts/rotation_y_pos.png");
         this.toolStripButtonRotatePosY.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
         this.toolStripButtonRotatePosY.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
         this.toolStripButtonRotatePosY.Text = "Rotate +Y";
@@ -653,7 +653,7 @@ public partial class basicGui : Form
         // 
         this.toolStripButtonRotateNegY.AutoSize = true;
         this.toolStripButtonRotateNegY.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-        this.toolStripButtonRotateNegY.Image = new Bitmap(Module1.getRootPath() + "Arts\\rotation_y_neg.png");
+        this.toolStripButtonRotateNegY.Image = new Bitmap(Module1.getRootPath() + "Arts/rotation_y_neg.png");
         this.toolStripButtonRotateNegY.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
         this.toolStripButtonRotateNegY.Text = "Rotate -Y";
         this.toolStripButtonRotateNegY.ToolTipText = "Rotate -Y";
@@ -662,7 +662,7 @@ public partial class basicGui : Form
         // toolStripButtonRotatePosZ
         // 
         this.toolStripButtonRotatePosZ.AutoSize = true;
-        this.toolStripButtonRotatePosZ.Image = new Bitmap(Module1.getRootPath() + "Arts\\rotation_z_pos.png");
+        this.toolStripButtonRotatePosZ.Image = new Bitmap(Module1.getRootPath() + "Arts/rotation_z_pos.png");
         this.toolStripButtonRotatePosZ.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
         this.toolStripButtonRotatePosZ.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
         this.toolStripButtonRotatePosZ.Size = new System.Drawing.Size(110, 36);
@@ -674,7 +674,7 @@ public partial class basicGui : Form
         // 
         this.toolStripButtonRotateNegZ.AutoSize = true;
         this.toolStripButtonRotateNegZ.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-        this.toolStripButtonRotateNegZ.Image = new Bitmap(Module1.getRootPath() + "Arts\\rotation_z_neg.png");
+        this.toolStripButtonRotateNegZ.Image = new Bitmap(Module1.getRootPath() + "Arts/rotation_z_neg.png");
         this.toolStripButtonRotateNegZ.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
         this.toolStripButtonRotateNegZ.Text = "Rotate -Z";
         this.toolStripButtonRotateNegZ.ToolTipText = "Rotate -Z";
@@ -683,7 +683,7 @@ public partial class basicGui : Form
         // showGraphTooStripButton
         // 
         this.showGraphTooStripButton.Text = "Show Graph Panel";
-        this.showGraphTooStripButton.Image = new Bitmap("arts\\graph.png");
+        this.showGraphTooStripButton.Image = new Bitmap("Arts/graph.png");
         this.showGraphTooStripButton.Click += new System.EventHandler(this.OnShowGraphPanel);
         this.showGraphTooStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
         // 
@@ -696,7 +696,7 @@ public partial class basicGui : Form
         // 
         this.toolStripButton9.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
         this.toolStripButton9.DoubleClickEnabled = true;
-        this.toolStripButton9.Image = new Bitmap("arts\\skip_to_end_rev.png");
+        this.toolStripButton9.Image = new Bitmap("Arts/skip_to_end_rev.png");
         this.toolStripButton9.Name = "toolStripButton9";
         this.toolStripButton9.Size = new System.Drawing.Size(36, 57);
         this.toolStripButton9.Text = "Skip to begin";
@@ -707,7 +707,7 @@ public partial class basicGui : Form
         // 
         this.toolStripButton10.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
         this.toolStripButton10.DoubleClickEnabled = true;
-        this.toolStripButton10.Image = new Bitmap("arts\\play_fwd_1.png");
+        this.toolStripButton10.Image = new Bitmap("Arts/play_fwd_1.png");
         this.toolStripButton10.Name = "toolStripButton10";
         this.toolStripButton10.Size = new System.Drawing.Size(36, 57);
         this.toolStripButton10.Text = "Animate forward";
@@ -718,7 +718,7 @@ public partial class basicGui : Form
         // 
         this.toolStripButton11.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
         this.toolStripButton11.DoubleClickEnabled = true;
-        this.toolStripButton11.Image = new Bitmap("arts\\play_rev_1.png");
+        this.toolStripButton11.Image = new Bitmap("Arts/play_rev_1.png");
         this.toolStripButton11.Name = "toolStripButton11";
         this.toolStripButton11.RightToLeftAutoMirrorImage = true;
         this.toolStripButton11.Size = new System.Drawing.Size(36, 57);
@@ -730,7 +730,7 @@ public partial class basicGui : Form
         // 
         this.skipToEndToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
         this.skipToEndToolStripButton.DoubleClickEnabled = true;
-        this.skipToEndToolStripButton.Image = new Bitmap("arts\\skip_to_end_fwd.png");
+        this.skipToEndToolStripButton.Image = new Bitmap("Arts/skip_to_end_fwd.png");
         this.skipToEndToolStripButton.Name = "toolStripButton12";
         this.skipToEndToolStripButton.Size = new System.Drawing.Size(36, 57);
         this.skipToEndToolStripButton.Text = "Skip to end";
@@ -740,7 +740,7 @@ public partial class basicGui : Form
         // 
         this.cameraStartStop.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
         this.cameraStartStop.DoubleClickEnabled = true;
-        this.cameraStartStop.Image = new Bitmap("arts\\camera_start.png");
+        this.cameraStartStop.Image = new Bitmap("Arts/camera_start.png");
         this.cameraStartStop.Name = "cameraStartStop";
         this.cameraStartStop.Size = new System.Drawing.Size(36, 57);
         this.cameraStartStop.Text = "cameraStartStop";
@@ -1294,7 +1294,7 @@ public partial class basicGui : Form
         // selectAllToostripButton
         // 
         this.selectAllToostripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.selectAllToostripButton.Image = new Bitmap("arts\\display_all.png");
+        this.selectAllToostripButton.Image = new Bitmap("Arts/display_all.png");
         this.selectAllToostripButton.Name = "selectAllToostripButton";
         this.selectAllToostripButton.Size = new System.Drawing.Size(28, 28);
         this.selectAllToostripButton.Text = "Display All";
@@ -1303,7 +1303,7 @@ public partial class basicGui : Form
         // displayNoneToolstripButton
         // 
         this.displayNoneToolstripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.displayNoneToolstripButton.Image = new Bitmap("arts\\display_none.png");
+        this.displayNoneToolstripButton.Image = new Bitmap("Arts/display_none.png");
         this.displayNoneToolstripButton.Name = "displayNoneToolstripButton";
         this.displayNoneToolstripButton.Size = new System.Drawing.Size(28, 28);
         this.displayNoneToolstripButton.Text = "Display None";
@@ -1312,7 +1312,7 @@ public partial class basicGui : Form
         // displayRevToolStripButton
         // 
         this.displayRevToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.displayRevToolStripButton.Image = new Bitmap("arts\\display_reverse.png");
+        this.displayRevToolStripButton.Image = new Bitmap("Arts/display_reverse.png");
         this.displayRevToolStripButton.Name = "displayRevToolStripButton";
         this.displayRevToolStripButton.Size = new System.Drawing.Size(28, 28);
         this.displayRevToolStripButton.Text = "Display Reverse";
@@ -1336,7 +1336,7 @@ public partial class basicGui : Form
         // toolStripButton_SelectComponents
         // 
         this.toolStripButton_SelectComponents.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.toolStripButton_SelectComponents.Image = new Bitmap("arts\\select_component.png");
+        this.toolStripButton_SelectComponents.Image = new Bitmap("Arts/select_component.png");
         this.toolStripButton_SelectComponents.Name = "selectCompsToolStripButton";
         this.toolStripButton_SelectComponents.Size = new System.Drawing.Size(28, 28);
         this.toolStripButton_SelectComponents.Text = "Select Components";
@@ -1346,7 +1346,7 @@ public partial class basicGui : Form
         // toolStripButton_ShowHideComponent
         // 
         this.toolStripButton_ShowHideComponent.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.toolStripButton_ShowHideComponent.Image = new Bitmap("arts\\show_component.png");
+        this.toolStripButton_ShowHideComponent.Image = new Bitmap("Arts/show_component.png");
         this.toolStripButton_ShowHideComponent.Name = "showCompToolstripButton";
         this.toolStripButton_ShowHideComponent.Size = new System.Drawing.Size(28, 28);
         this.toolStripButton_ShowHideComponent.Text = "Show/Hide Component";
@@ -1356,7 +1356,7 @@ public partial class basicGui : Form
         // toolStripButton_IsolateComponent
         // 
         this.toolStripButton_IsolateComponent.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.toolStripButton_IsolateComponent.Image = new Bitmap("arts\\isolate_shown.png");
+        this.toolStripButton_IsolateComponent.Image = new Bitmap("Arts/isolate_shown.png");
         this.toolStripButton_IsolateComponent.Name = "isolateCompToolstripButton";
         this.toolStripButton_IsolateComponent.Size = new System.Drawing.Size(28, 28);
         this.toolStripButton_IsolateComponent.Text = "Isolate Shown";
@@ -1365,7 +1365,7 @@ public partial class basicGui : Form
         // toolStripButton_ViewNodeInfor
         // 
         this.toolStripButton_ViewNodeInfor.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.toolStripButton_ViewNodeInfor.Image = new Bitmap("arts\\nodeInfor.png");
+        this.toolStripButton_ViewNodeInfor.Image = new Bitmap("Arts/nodeInfor.png");
         this.toolStripButton_ViewNodeInfor.Name = "toolStripButton_ViewNodeInfor";
         this.toolStripButton_ViewNodeInfor.Size = new System.Drawing.Size(28, 28);
         this.toolStripButton_ViewNodeInfor.Text = "Select Components";
@@ -1375,7 +1375,7 @@ public partial class basicGui : Form
         // toolStripButton_ViewElemInfor
         // 
         this.toolStripButton_ViewElemInfor.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.toolStripButton_ViewElemInfor.Image = new Bitmap("arts\\elemInfor.png");
+        this.toolStripButton_ViewElemInfor.Image = new Bitmap("Arts/elemInfor.png");
         this.toolStripButton_ViewElemInfor.Name = "toolStripButton_ViewElemInfor";
         this.toolStripButton_ViewElemInfor.Size = new System.Drawing.Size(28, 28);
         this.toolStripButton_ViewElemInfor.Text = "Select Components";
@@ -1391,12 +1391,12 @@ public partial class basicGui : Form
         this.toolStripButtonComboViewElemsFace.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
         this.toolStripButtonComboViewElemsFace.DoubleClickEnabled = true;
         this.toolStripButtonComboViewElemsFace.DefaultItem = this.toolStripButtonFacesLines;
-        this.toolStripButtonComboViewElemsFace.Image = new Bitmap("arts\\face_lines.png");
+        this.toolStripButtonComboViewElemsFace.Image = new Bitmap("Arts/face_lines.png");
         this.toolStripButtonComboViewElemsFace.Text = "Element Faces and Lines";
         // 
         // toolStripButtonFacesLines
         // 
-        this.toolStripButtonFacesLines.Image = new Bitmap("arts\\face_lines.png");
+        this.toolStripButtonFacesLines.Image = new Bitmap("Arts/face_lines.png");
         this.toolStripButtonFacesLines.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
         this.toolStripButtonFacesLines.Name = "toolStripButtonFacesLines";
         this.toolStripButtonFacesLines.Size = new System.Drawing.Size(238, 30);
@@ -1406,7 +1406,7 @@ public partial class basicGui : Form
         // toolStripButtonFaces
         // 
         this.toolStripButtonFaces.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.toolStripButtonFaces.Image = new Bitmap("arts\\face_only.png");
+        this.toolStripButtonFaces.Image = new Bitmap("Arts/face_only.png");
         this.toolStripButtonFaces.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
         this.toolStripButtonFaces.Name = "toolStripButtonFaces";
         this.toolStripButtonFaces.Size = new System.Drawing.Size(238, 30);
@@ -1415,7 +1415,7 @@ public partial class basicGui : Form
         // 
         // toolStripButtonTransparent
         // 
-        this.toolStripButtonTransparent.Image = new Bitmap(Module1.getRootPath() + "Arts\\transparent.png");
+        this.toolStripButtonTransparent.Image = new Bitmap(Module1.getRootPath() + "Arts/transparent.png");
         this.toolStripButtonTransparent.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
         this.toolStripButtonTransparent.Name = "toolStripButtonTransparent";
         this.toolStripButtonTransparent.Size = new System.Drawing.Size(238, 30);
@@ -1424,7 +1424,7 @@ public partial class basicGui : Form
         // 
         // toolStripButtonFacesEdges
         // 
-        this.toolStripButtonFacesEdges.Image = new Bitmap("arts\\feature_lines.png");
+        this.toolStripButtonFacesEdges.Image = new Bitmap("Arts/feature_lines.png");
         this.toolStripButtonFacesEdges.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
         this.toolStripButtonFacesEdges.Name = "toolStripButtonFacesEdges";
         this.toolStripButtonFacesEdges.Size = new System.Drawing.Size(238, 30);
@@ -1440,12 +1440,12 @@ public partial class basicGui : Form
         this.toolStripButtonComboViewElemsLine.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
         this.toolStripButtonComboViewElemsLine.DoubleClickEnabled = true;
         this.toolStripButtonComboViewElemsLine.DefaultItem = this.toolStripButtonFacesEdges;
-        this.toolStripButtonComboViewElemsLine.Image = new Bitmap("arts\\feature_lines.png");
+        this.toolStripButtonComboViewElemsLine.Image = new Bitmap("Arts/feature_lines.png");
         this.toolStripButtonComboViewElemsLine.Text = "Feature Lines and Faces";
         // 
         // toolStripButtonLines
         // 
-        this.toolStripButtonLines.Image = new Bitmap("arts\\icon_lines.png");
+        this.toolStripButtonLines.Image = new Bitmap("Arts/icon_lines.png");
         this.toolStripButtonLines.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
         this.toolStripButtonLines.Name = "toolStripButtonLines";
         this.toolStripButtonLines.Size = new System.Drawing.Size(238, 30);
@@ -1454,7 +1454,7 @@ public partial class basicGui : Form
         // 
         // toolStripButtonEdges
         // 
-        this.toolStripButtonEdges.Image = new Bitmap("arts\\icon_features.png");
+        this.toolStripButtonEdges.Image = new Bitmap("Arts/icon_features.png");
         this.toolStripButtonEdges.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
         this.toolStripButtonEdges.Name = "toolStripButtonEdges";
         this.toolStripButtonEdges.Size = new System.Drawing.Size(238, 30);
@@ -1867,7 +1867,7 @@ public partial class basicGui : Form
         this.turnTableBackToBeginButton.Size = new System.Drawing.Size(40, 40);
         this.turnTableBackToBeginButton.Padding = new System.Windows.Forms.Padding(2);
         this.turnTableBackToBeginButton.Text = "";
-        this.turnTableBackToBeginButton.Image = new Bitmap("arts\\skip_to_end_rev.png");
+        this.turnTableBackToBeginButton.Image = new Bitmap("Arts/skip_to_end_rev.png");
         this.turnTableBackToBeginButton.UseVisualStyleBackColor = true;
         this.turnTableBackToBeginButton.Click += new System.EventHandler(this.turnTableBackToBeginButton_Click);
 
@@ -1881,7 +1881,7 @@ public partial class basicGui : Form
         this.turnTableStartStopButton.Size = new System.Drawing.Size(40, 40);
         this.turnTableStartStopButton.Padding = new System.Windows.Forms.Padding(2);
         this.turnTableStartStopButton.Text = "";
-        this.turnTableStartStopButton.Image = new Bitmap("arts\\play_fwd_1.png");
+        this.turnTableStartStopButton.Image = new Bitmap("Arts/play_fwd_1.png");
         this.turnTableStartStopButton.UseVisualStyleBackColor = true;
         this.turnTableStartStopButton.Click += new System.EventHandler(this.turnTableStartStopButton_Click);
         this.toolTip1.SetToolTip(this.turnTableStartStopButton, "Click to play/stop");
@@ -2039,7 +2039,7 @@ public partial class basicGui : Form
             this.comboboxCuttingPlaneOptions.SelectedIndexChanged += new System.EventHandler(this.cuttingPlaneSelectCuttingPlaneOptions);
 
             selectNodeCuttingPlaneButton.AutoSize = true;
-            this.selectNodeCuttingPlaneButton.Image = new Bitmap("arts\\selection_icon_32x16.png");
+            this.selectNodeCuttingPlaneButton.Image = new Bitmap("Arts/selection_icon_32x16.png");
             this.selectNodeCuttingPlaneButton.Margin = new System.Windows.Forms.Padding(3);
             this.selectNodeCuttingPlaneButton.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left));
             this.selectNodeCuttingPlaneButton.Name = "selectNodeCuttingPlaneButton";
@@ -2059,7 +2059,7 @@ public partial class basicGui : Form
         //buttonReverseSide
         {
             buttonReverseSide.AutoSize = true;
-            buttonReverseSide.Image = new Bitmap("arts\\reverseSide.png");
+            buttonReverseSide.Image = new Bitmap("Arts/reverseSide.png");
             buttonReverseSide.ImageAlign = ContentAlignment.MiddleLeft;
             buttonReverseSide.Location = new System.Drawing.Point(15, 505);
             buttonReverseSide.Name = "buttonReverseSide";
@@ -2840,8 +2840,8 @@ public partial class basicGui : Form
             this.timePairCycleTimeLayout = new System.Windows.Forms.TableLayoutPanel();
             this.timePairCycleTimeLabel = new System.Windows.Forms.Label();
             this.timePairCycleTimeValue = new System.Windows.Forms.NumericUpDown();
-            this.timePairPlayForwardImage = new Bitmap("arts\\play_fwd_1.png");
-            this.timePairPauseImage = new Bitmap("arts\\pause.png");
+            this.timePairPlayForwardImage = new Bitmap("Arts/play_fwd_1.png");
+            this.timePairPauseImage = new Bitmap("Arts/pause.png");
             this.timePairMainGrid.SuspendLayout();
             this.timePairReplayGroupBox.SuspendLayout();
             this.timePairReplayLayoutPanel.SuspendLayout();

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using RapidViewSDK;
-using bio;
 using System.IO.Compression;
 
 public partial class basicGui : Form
@@ -88,49 +86,49 @@ public partial class basicGui : Form
         this.model_contextMenu.Size = new System.Drawing.Size(239, 250);
 
 
-        this.model_menuItem_facesAndLines.Image = new Bitmap("arts\\face_lines.png");
+        this.model_menuItem_facesAndLines.Image = new Bitmap("Arts/face_lines.png");
         this.model_menuItem_facesAndLines.ImageScaling = ToolStripItemImageScaling.None;
         this.model_menuItem_facesAndLines.Name = "facesAndLinesToolStripMenuItem";
         this.model_menuItem_facesAndLines.Size = new System.Drawing.Size(238, 30);
         this.model_menuItem_facesAndLines.Text = "Element Faces and Lines";
         this.model_menuItem_facesAndLines.Click += new System.EventHandler(faces_and_lines_func);
         // model_menuItem_facesOnly
-        this.model_menuItem_facesOnly.Image = new Bitmap("arts\\face_only.png");
+        this.model_menuItem_facesOnly.Image = new Bitmap("Arts/face_only.png");
         this.model_menuItem_facesOnly.ImageScaling = ToolStripItemImageScaling.None;
         this.model_menuItem_facesOnly.Name = "facesOnlyToolStripMenuItem";
         this.model_menuItem_facesOnly.Size = new System.Drawing.Size(238, 30);
         this.model_menuItem_facesOnly.Text = "Element Faces Only";
         this.model_menuItem_facesOnly.Click += new System.EventHandler(faces_only_func);
         // model_menuItem_linesOnly
-        this.model_menuItem_linesOnly.Image = new Bitmap("arts\\lines_only.png");
+        this.model_menuItem_linesOnly.Image = new Bitmap("Arts/lines_only.png");
         this.model_menuItem_linesOnly.ImageScaling = ToolStripItemImageScaling.None;
         this.model_menuItem_linesOnly.Name = "linesOnlyToolStripMenuItem";
         this.model_menuItem_linesOnly.Size = new System.Drawing.Size(238, 30);
         this.model_menuItem_linesOnly.Text = "Element Lines Only";
         this.model_menuItem_linesOnly.Click += new System.EventHandler(lines_only_func);
         //facelines
-        this.model_menuItem_featureEdges.Image = new Bitmap("arts\\feature_lines.png");
+        this.model_menuItem_featureEdges.Image = new Bitmap("Arts/feature_lines.png");
         this.model_menuItem_featureEdges.ImageScaling = ToolStripItemImageScaling.None;
         this.model_menuItem_featureEdges.Name = "featureLinesAndFacesToolStripMenuItem";
         this.model_menuItem_featureEdges.Size = new System.Drawing.Size(238, 30);
         this.model_menuItem_featureEdges.Text = "Feature Lines and Faces";
         this.model_menuItem_featureEdges.Click += new System.EventHandler(feature_lines_and_faces_func);
         //linesonly
-        this.model_menuItem_featureLinesOnly.Image = new Bitmap("arts\\icon_features.png");
+        this.model_menuItem_featureLinesOnly.Image = new Bitmap("Arts/icon_features.png");
         this.model_menuItem_featureLinesOnly.ImageScaling = ToolStripItemImageScaling.None;
         
         this.model_menuItem_featureLinesOnly.Size = new System.Drawing.Size(238, 30);
         this.model_menuItem_featureLinesOnly.Text = "Feature Lines Only";
         this.model_menuItem_featureLinesOnly.Click += new System.EventHandler(feature_lines_only_func);
 
-        this.model_menuItem_transparent.Image = new Bitmap("arts\\transparent.png");
+        this.model_menuItem_transparent.Image = new Bitmap("Arts/transparent.png");
         this.model_menuItem_transparent.ImageScaling = ToolStripItemImageScaling.None;
         this.model_menuItem_transparent.Name = "transparentToolStripMenuItem";
         this.model_menuItem_transparent.Size = new System.Drawing.Size(238, 30);
         this.model_menuItem_transparent.Text = "Transparency";
         this.model_menuItem_transparent.Click += new System.EventHandler(transparent_func);
 
-        this.model_menuItem_delete.Image = new Bitmap("arts\\delete.png");
+        this.model_menuItem_delete.Image = new Bitmap("Arts/delete.png");
         this.model_menuItem_delete.ImageScaling = ToolStripItemImageScaling.None;
         this.model_menuItem_delete.Name = "model_menuItem_delete";
         this.model_menuItem_delete.Size = new System.Drawing.Size(238, 30);
@@ -235,14 +233,14 @@ public partial class basicGui : Form
         this.component_contextMenu.Size = new System.Drawing.Size(239, 250);
 
         // component_menuItem_delete
-        this.component_menuItem_delete.Image = new Bitmap("arts\\delete.png");
+        this.component_menuItem_delete.Image = new Bitmap("Arts/delete.png");
         this.component_menuItem_delete.ImageScaling = ToolStripItemImageScaling.None;
         this.component_menuItem_delete.Name = "component_menuItem_delete";
         this.component_menuItem_delete.Size = new System.Drawing.Size(123, 22);
         this.component_menuItem_delete.Text = "Delete";
         this.component_menuItem_delete.Click += new System.EventHandler(this.deleteTreeviewItem);
         // component_menuItem_rename
-        this.component_menuItem_rename.Image = new Bitmap("arts\\icon_rename.png");
+        this.component_menuItem_rename.Image = new Bitmap("Arts/icon_rename.png");
         this.component_menuItem_rename.ImageScaling = ToolStripItemImageScaling.None;
         this.component_menuItem_rename.Name = "component_menuItem_rename";
         this.component_menuItem_rename.Size = new System.Drawing.Size(123, 22);
@@ -267,42 +265,42 @@ public partial class basicGui : Form
         this.component_menuItem_isolate.Text = "Isolate";
         this.component_menuItem_isolate.Click += new System.EventHandler(this.isolateToolStripMenuItem_Click);
 
-        this.component_menuItem_facesAndLines.Image = new Bitmap("arts\\face_lines.png");
+        this.component_menuItem_facesAndLines.Image = new Bitmap("Arts/face_lines.png");
         this.component_menuItem_facesAndLines.ImageScaling = ToolStripItemImageScaling.None;
         this.component_menuItem_facesAndLines.Name = "facesAndLinesToolStripMenuItem";
         this.component_menuItem_facesAndLines.Size = new System.Drawing.Size(238, 30);
         this.component_menuItem_facesAndLines.Text = "Element Faces and Lines";
         this.component_menuItem_facesAndLines.Click += new System.EventHandler(faces_and_lines_func);
         // component_menuItem_facesOnly
-        this.component_menuItem_facesOnly.Image = new Bitmap("arts\\face_only.png");
+        this.component_menuItem_facesOnly.Image = new Bitmap("Arts/face_only.png");
         this.component_menuItem_facesOnly.ImageScaling = ToolStripItemImageScaling.None;
         this.component_menuItem_facesOnly.Name = "facesOnlyToolStripMenuItem";
         this.component_menuItem_facesOnly.Size = new System.Drawing.Size(238, 30);
         this.component_menuItem_facesOnly.Text = "Element Faces Only";
         this.component_menuItem_facesOnly.Click += new System.EventHandler(faces_only_func);
         // component_menuItem_linesOnly
-        this.component_menuItem_linesOnly.Image = new Bitmap("arts\\lines_only.png");
+        this.component_menuItem_linesOnly.Image = new Bitmap("Arts/lines_only.png");
         this.component_menuItem_linesOnly.ImageScaling = ToolStripItemImageScaling.None;
         this.component_menuItem_linesOnly.Name = "linesOnlyToolStripMenuItem";
         this.component_menuItem_linesOnly.Size = new System.Drawing.Size(238, 30);
         this.component_menuItem_linesOnly.Text = "Element Lines Only";
         this.component_menuItem_linesOnly.Click += new System.EventHandler(lines_only_func);
         //facelines
-        this.component_menuItem_featureEdges.Image = new Bitmap("arts\\feature_lines.png");
+        this.component_menuItem_featureEdges.Image = new Bitmap("Arts/feature_lines.png");
         this.component_menuItem_featureEdges.ImageScaling = ToolStripItemImageScaling.None;
         this.component_menuItem_featureEdges.Name = "featureLinesAndFacesToolStripMenuItem";
         this.component_menuItem_featureEdges.Size = new System.Drawing.Size(238, 30);
         this.component_menuItem_featureEdges.Text = "Feature Lines and Faces";
         this.component_menuItem_featureEdges.Click += new System.EventHandler(feature_lines_and_faces_func);
         //linesonly
-        this.component_menuItem_featureLinesOnly.Image = new Bitmap("arts\\icon_features.png");
+        this.component_menuItem_featureLinesOnly.Image = new Bitmap("Arts/icon_features.png");
         this.component_menuItem_featureLinesOnly.ImageScaling = ToolStripItemImageScaling.None;
 
         this.component_menuItem_featureLinesOnly.Size = new System.Drawing.Size(238, 30);
         this.component_menuItem_featureLinesOnly.Text = "Feature Lines Only";
         this.component_menuItem_featureLinesOnly.Click += new System.EventHandler(feature_lines_only_func);
 
-        this.component_menuItem_transparent.Image = new Bitmap("arts\\transparent.png");
+        this.component_menuItem_transparent.Image = new Bitmap("Arts/transparent.png");
         this.component_menuItem_transparent.ImageScaling = ToolStripItemImageScaling.None;
         this.component_menuItem_transparent.Name = "transparentToolStripMenuItem";
         this.component_menuItem_transparent.Size = new System.Drawing.Size(238, 30);
@@ -310,14 +308,14 @@ public partial class basicGui : Form
         this.component_menuItem_transparent.Click += new System.EventHandler(transparent_func);
 
         // component_menuItem_rocksColorSettings
-        this.component_menuItem_rocksColorSettings.Image = new Bitmap("arts\\icon_particles.png");
+        this.component_menuItem_rocksColorSettings.Image = new Bitmap("Arts/icon_particles.png");
         this.component_menuItem_rocksColorSettings.ImageScaling = ToolStripItemImageScaling.None;
         this.component_menuItem_rocksColorSettings.Name = "changeColorToolStripMenuItem";
         this.component_menuItem_rocksColorSettings.Size = new System.Drawing.Size(238, 30);
         this.component_menuItem_rocksColorSettings.Text = "Rocks Color Settings";
         this.component_menuItem_rocksColorSettings.Click += new System.EventHandler(this.rocksSettingColor);
         // component_menuItem_useCustomColor
-        this.component_menuItem_useCustomColor.Image = new Bitmap("arts\\color.png");
+        this.component_menuItem_useCustomColor.Image = new Bitmap("Arts/color.png");
         this.component_menuItem_useCustomColor.ImageScaling = ToolStripItemImageScaling.None;
         this.component_menuItem_useCustomColor.Name = "changeColorToolStripMenuItem";
         this.component_menuItem_useCustomColor.Size = new System.Drawing.Size(238, 30);
@@ -326,14 +324,14 @@ public partial class basicGui : Form
 
 
         // component_menuItem_useResultContour
-        this.component_menuItem_useResultContour.Image = new Bitmap("arts\\contour.png");
+        this.component_menuItem_useResultContour.Image = new Bitmap("Arts/contour.png");
         this.component_menuItem_useResultContour.ImageScaling = ToolStripItemImageScaling.None;
 
         this.component_menuItem_useResultContour.Name = "useResultsContourColorToolStripMenuItem";
         this.component_menuItem_useResultContour.Size = new System.Drawing.Size(238, 30);
         this.component_menuItem_useResultContour.Text = "Use Results Contour Color";
         // component_menuItem_useTexture
-        this.component_menuItem_useTexture.Image = new Bitmap("arts\\texture.png");
+        this.component_menuItem_useTexture.Image = new Bitmap("Arts/texture.png");
         this.component_menuItem_useTexture.ImageScaling = ToolStripItemImageScaling.None;
 
         this.component_menuItem_useTexture.Name = "autoColorToolStripMenuItem";
@@ -409,14 +407,14 @@ public partial class basicGui : Form
         cameraAction_menuItem_edit.Text = "Edit";
         cameraAction_menuItem_edit.Click += new System.EventHandler(cameraAction_menuItem_edit_Click);
 
-        cameraAction_menuItem_delete.Image = new Bitmap("arts\\delete.png");
+        cameraAction_menuItem_delete.Image = new Bitmap("Arts/delete.png");
         cameraAction_menuItem_delete.ImageScaling = ToolStripItemImageScaling.None;
         cameraAction_menuItem_delete.Name = "cameraAction_menuItem_delete";
         cameraAction_menuItem_delete.Size = new System.Drawing.Size(123, 22);
         cameraAction_menuItem_delete.Text = "Delete";
         cameraAction_menuItem_delete.Click += new System.EventHandler(cameraAction_menuItem_delete_Click);
 
-        cameraAction_menuItem_rename.Image = new Bitmap("arts\\icon_rename.png");
+        cameraAction_menuItem_rename.Image = new Bitmap("Arts/icon_rename.png");
         cameraAction_menuItem_rename.ImageScaling = ToolStripItemImageScaling.None;
         cameraAction_menuItem_rename.Name = "cameraAction_menuItem_rename";
         cameraAction_menuItem_rename.Size = new System.Drawing.Size(123, 22);
@@ -452,7 +450,7 @@ public partial class basicGui : Form
         keyFrame_menuItem_edit.Text = "Edit";
         keyFrame_menuItem_edit.Click += new System.EventHandler(this.keyFrame_menuItem_edit_Click);
 
-        keyFrame_menuItem_delete.Image = new Bitmap("arts\\delete.png");
+        keyFrame_menuItem_delete.Image = new Bitmap("Arts/delete.png");
         keyFrame_menuItem_delete.ImageScaling = ToolStripItemImageScaling.None;
         keyFrame_menuItem_delete.Name = "keyFrame_menuItem_delete";
         keyFrame_menuItem_delete.Size = new System.Drawing.Size(123, 22);

@@ -7,7 +7,6 @@ using System.Drawing.Drawing2D;
 
 public partial class basicGui : Form
 {
-    public SplitContainer splitContainer2;
 
     // Position component menu
     protected templateEditPanel positionCompPanel;

@@ -158,7 +158,6 @@ public partial class basicGui:System.Windows.Forms.Form
     protected System.Windows.Forms.Button selectMetricPartButton;
     protected System.Windows.Forms.ToolStripButton toolStripButton_ShowCuttingPlanePanel;
     protected System.Windows.Forms.ToolStripButton showGraphTooStripButton;
-    protected System.Windows.Forms.ToolTip toolTip1;
 
     protected System.ComponentModel.IContainer components;
     protected System.Windows.Forms.Label label33;
@@ -539,28 +538,12 @@ public partial class basicGui:System.Windows.Forms.Form
     protected System.Windows.Forms.TableLayoutPanel shiftTimeAndCoordsApplyGrid;
     protected System.Windows.Forms.Button shiftTimeAndCoordsApplyButton;
 
-    protected templateEditPanel positionCompPanel;
-    protected System.Windows.Forms.TableLayoutPanel positionCompGrid;
-    protected TemplateComponentSelection positionCompGroupBoxSelectComponent;
 
-    protected TemplateAngleSelectionGroupBox positionCompGroupBoxSelectAngle;
-    protected System.Windows.Forms.Button positionCompButtonStartHandle;
-    protected System.Windows.Forms.GroupBox positionCompGroupBoxInitHandle;
-    protected System.Windows.Forms.TableLayoutPanel positionCompInitHandleGrid;
-    protected System.Windows.Forms.RadioButton positionCompRadioButtonFaceAverage;
-    protected System.Windows.Forms.RadioButton positionCompRadioButtonFollowCoordinate;
-    protected System.Windows.Forms.CheckBox positionCompCheckBoxDistance;
-    protected TemplateDistanceSelectionGroupBox positionCompGroupboxDistance;
-    protected TemplateVectorSelectionGroupBox positionCompGroupboxDirection;
 
     protected System.Drawing.Image icon_animation_play;
     protected System.Drawing.Image icon_animation_stop;
 
 
-    protected templateEditPanel rockSmoothPanel;
-    protected System.Windows.Forms.TableLayoutPanel rockSmoothMainGrid;
-    protected System.Windows.Forms.GroupBox rockSmoothGroupBox;
-    protected System.Windows.Forms.ComboBox rockSmoothComboBox;
 
     protected templateEditPanel surfaceGenPanel;
     protected System.Windows.Forms.TableLayoutPanel surfaceGenMainGrid;
@@ -692,88 +675,17 @@ public partial class basicGui:System.Windows.Forms.Form
     protected System.Drawing.Bitmap pauseImage;
     protected System.Windows.Forms.Timer modalAnimationTimer;
 
-    protected templateEditPanel graphPanel;
-    protected System.Windows.Forms.TableLayoutPanel graphMainGrid;
-    protected System.Windows.Forms.TableLayoutPanel graphMainGridInvisible;
-    protected System.Windows.Forms.TableLayoutPanel graphGridPosition;
-    protected System.Windows.Forms.TableLayoutPanel graphGridChannels;
-    protected System.Windows.Forms.TableLayoutPanel graphGridNodeStressData;
-    protected System.Windows.Forms.TableLayoutPanel graphGridElemStressData;
-    protected System.Windows.Forms.TableLayoutPanel graphGridTime;
-    protected System.Windows.Forms.TableLayoutPanel graphGridYAxis;
-    protected System.Windows.Forms.GroupBox graphGroupBoxChannels;
-    protected System.Windows.Forms.GroupBox graphGroupBoxPosition;
-    protected System.Windows.Forms.GroupBox graphGroupBoxTime;
-    protected System.Windows.Forms.GroupBox graphGroupBoxYAxis;
-    protected System.Windows.Forms.GroupBox graphGroupBoxXAxis;
-    protected System.Windows.Forms.RadioButton graphButtonTopLeft;
-    protected System.Windows.Forms.RadioButton graphButtonTopCenter;
-    protected System.Windows.Forms.RadioButton graphButtonTopRight;
-    protected System.Windows.Forms.RadioButton graphButtonMiddleLeft;
-    protected System.Windows.Forms.RadioButton graphButtonMiddleCenter;
-    protected System.Windows.Forms.RadioButton graphButtonMiddleRight;
-    protected System.Windows.Forms.RadioButton graphButtonBottomLeft;
-    protected System.Windows.Forms.RadioButton graphButtonBottomCenter;
-    protected System.Windows.Forms.RadioButton graphButtonBottomRight;
-    protected System.Windows.Forms.Label graphLabelWidth;
-    protected System.Windows.Forms.Label graphLabelHeight;
-    protected System.Windows.Forms.Label graphLabelChannels;
-    protected System.Windows.Forms.Label graphLabelStartTime;
-    protected System.Windows.Forms.Label graphLabelEndTime;
-    protected System.Windows.Forms.TextBox graphTextBoxWidth;
-    protected System.Windows.Forms.TextBox graphTextBoxHeight;
-    protected System.Windows.Forms.ComboBox graphComboboxXAxis;
-    protected System.Windows.Forms.NumericUpDown graphNumericStartTime;
-    protected System.Windows.Forms.NumericUpDown graphNumericEndTime;
-    protected System.Windows.Forms.CheckBox graphCheckBoxShowGraph;
-    protected System.Windows.Forms.CheckBox graphCheckBoxSelectAllChannels;
-    protected System.Windows.Forms.CheckBox graphCheckboxShowNodeStress;
-    protected System.Windows.Forms.CheckBox graphCheckboxShowElemStress;
-    protected System.Windows.Forms.LinkLabel graphLinkLabelShowNodeInfo;
-    protected System.Windows.Forms.LinkLabel graphLinkLabelShowElemInfo;
-    protected myTreeView graphTreeViewChannels;
 
 
 
 
-    protected templateEditPanel CATCavePanel;
-    protected System.Windows.Forms.TableLayoutPanel CATCaveGrid;
-    protected System.Windows.Forms.GroupBox CATCave_displayAppLoaderGroupBox;
-    protected System.Windows.Forms.TableLayoutPanel CATCave_displayAppLoaderGrid;
-    protected System.Windows.Forms.Button CATCave_displayAppLoaderUpdateButton;
-    protected System.Windows.Forms.Button CATCave_displayAppLoaderRunButton;
-    protected System.Windows.Forms.Button CATCave_displayAppLoaderCloseButton;
-    protected System.Windows.Forms.GroupBox CATCaveStartStopGroupBox;
-    protected System.Windows.Forms.TableLayoutPanel CATCaveStartStopGrid;
-    protected System.Windows.Forms.Button CATCaveStartStopButton;
 
-    protected templateEditPanel connectCavePanel;
-    protected System.Windows.Forms.TableLayoutPanel connectCaveGrid;
-    protected System.Windows.Forms.GroupBox connectCaveIPGroupBox;
-    protected System.Windows.Forms.TableLayoutPanel connectCaveIPGrid;
-    protected System.Windows.Forms.TextBox connectCaveIPTextBox;
 
-    protected System.Windows.Forms.GroupBox connectCaveSubcriberGroupBox;
-    protected System.Windows.Forms.TableLayoutPanel connectCaveSubcriberGrid;
-    protected System.Windows.Forms.TextBox connectCaveSubcriberTextBox;
 
-    protected System.Windows.Forms.GroupBox connectCavePublisherGroupBox;
-    protected System.Windows.Forms.TableLayoutPanel connectCavePublisherGrid;
-    protected System.Windows.Forms.TextBox connectCavePublisherTextBox;
 
-    protected System.Windows.Forms.Button connectCaveStartStopButton;
 
-    protected templateEditPanel selfDrivingSimulatorPanel;
-    protected System.Windows.Forms.TableLayoutPanel selfDrivingSimulatorGrid;
-    protected System.Windows.Forms.GroupBox selfDrivingSimulatorIPGroupBox;
-    protected System.Windows.Forms.TableLayoutPanel selfDrivingSimulatorIPGrid;
-    protected System.Windows.Forms.TextBox selfDrivingSimulatorIPTextBox;
 
-    protected System.Windows.Forms.GroupBox selfDrivingSimulatorPortGroupBox;
-    protected System.Windows.Forms.TableLayoutPanel selfDrivingSimulatorPortGrid;
-    protected System.Windows.Forms.TextBox selfDrivingSimulatorPortTextBox;
 
-    protected System.Windows.Forms.Button selfDrivingSimulatorStartStopButton;
 
 
     protected System.Windows.Forms.ToolStripButton placeTextureToolStripButton;

@@ -9,7 +9,6 @@ public partial class basicGui : System.Windows.Forms.Form {
     protected System.Windows.Forms.ToolTip toolTip1;
 
     // # Z-Ordering controls
-    public System.Windows.Forms.SplitContainer splitContainer2;
     
     // # Graph settings controls
     

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace ElviZo
-{
     public partial class basicGui : Form
     {
         #region smallDeformationPanel
@@ -1115,4 +1113,3 @@ namespace ElviZo
 
 
     }
-}

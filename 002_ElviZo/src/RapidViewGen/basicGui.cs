@@ -12,8 +12,6 @@ using System.IO.Compression;
 using Microsoft.Win32;
 
 
-namespace RapidViewGen
-{
     public partial class basicGui : Form
     {       
         #region Encrypt Kinematics override
@@ -294,4 +292,3 @@ namespace RapidViewGen
 
         #endregion
     }
-}

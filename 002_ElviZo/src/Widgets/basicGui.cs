@@ -1,11 +1,6 @@
-namespace Widgets
-{
     using System;
     using System.Drawing;
     using System.Windows.Forms;
-    using NumericalLib;
-    using MathTools;
-    using FemView;
 
     /// <summary>
     /// This class is the base class for main window form and 
@@ -411,4 +406,3 @@ namespace Widgets
         #endregion
 
     }
-}

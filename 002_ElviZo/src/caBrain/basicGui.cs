@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 
-namespace caBrain
-{
 	public partial class basicGui {
         protected void initSurfaceGenPanel() {
             // surface generation panel
@@ -414,13 +412,13 @@ namespace caBrain
             surfaceGenStartStopLayoutPanel.RowCount = 1;
 
             surfaceGenStartButton.Anchor = AnchorStyles.None;
-            surfaceGenStartButton.Image = new System.Drawing.Bitmap("arts\\animation_play.png");
+            surfaceGenStartButton.Image = new System.Drawing.Bitmap("Arts/animation_play.png");
             surfaceGenStartButton.Name = "cameraStartStop";
             surfaceGenStartButton.Size = new System.Drawing.Size(40, 40);
             surfaceGenStartButton.Click += new System.EventHandler(surfaceGenStartButton_Click);
 
             surfaceGenStopButton.Anchor = AnchorStyles.None;
-            surfaceGenStopButton.Image = new System.Drawing.Bitmap("arts\\animation_stop.png");
+            surfaceGenStopButton.Image = new System.Drawing.Bitmap("Arts/animation_stop.png");
             surfaceGenStopButton.Name = "cameraStartStop";
             surfaceGenStopButton.Size = new System.Drawing.Size(40, 40);
             surfaceGenStopButton.Click += new System.EventHandler(surfaceGenStopButton_Click);
@@ -530,4 +528,3 @@ namespace caBrain
             surfaceGenStartStopLayoutPanel.PerformLayout();
         }
     }
-}
