@@ -264,7 +264,12 @@ public partial class basicGui
         }
 
 
-        protected virtual void linearAnimationToolStripButton_Click(object sender, EventArgs e) { }     
+        protected virtual void linearAnimationToolStripButton_Click(object sender, EventArgs e) {
+            if (linearAnimationPanel == null)
+                initLinearAnimationPanel();
+            linearAnimationPanel.Show();
+            linearAnimationPanel.BringToFront();
+        }     
         protected virtual void linearAnimationSlideBarChange(object sender, EventArgs e) { }
         protected virtual void linearAnimationStartTime_Changed(object sender, EventArgs e) { }
         protected virtual void linearAnimationEndTime_Changed(object sender, EventArgs e) { }
@@ -519,7 +524,12 @@ public partial class basicGui
 
         }
 
-        protected virtual void modalAnimationToolStripButton_Click(Object sender, EventArgs e) { }
+        protected virtual void modalAnimationToolStripButton_Click(Object sender, EventArgs e) {
+            if (modalAnimationPanel == null)
+                initModalAnimationPanel();
+            modalAnimationPanel.Show();
+            modalAnimationPanel.BringToFront();
+        }
         protected virtual void modalAnimationSlideBarChange(Object sender, EventArgs e) { }
         protected virtual void modalAnimationTimeTrackerChange(Object sender, EventArgs e) { }
         protected virtual void modalAnimationSpeedTrackerChange(object sender, EventArgs e) { }

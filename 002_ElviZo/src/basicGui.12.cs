@@ -392,6 +392,10 @@ public partial class basicGui : Form
 
     protected virtual void OnShowConnectCavePanel(object sender, EventArgs e)
     {
+        if (connectCavePanel == null)
+            initConnectCavePanel();
+        connectCavePanel.Show();
+        connectCavePanel.BringToFront();
     }
     protected virtual void connectCaveStartStopButton_Click(object sender, EventArgs e)
     {

@@ -204,6 +204,9 @@ public partial class basicGui : System.Windows.Forms.Form
 
 	protected virtual void seatIndexPointMenuItem_Click(object sender, EventArgs e)
 	{
+		InitSeatIndexPointPanel();
+		seatIndexPointPanel.Show();
+		seatIndexPointPanel.BringToFront();
 	}
 
 	protected virtual void seatIndexPointActiveCheckedChanged(object sender, EventArgs e)

@@ -242,6 +242,10 @@ public partial class basicGui : Form
 
 	protected virtual void OnSetLoadCaseUnit(System.Object sender, System.EventArgs e)
 	{
+		if (setLoadCaseUnitPanel == null)
+		    InitSetLoadCaseUnitPanel();
+		setLoadCaseUnitPanel.Show();
+		setLoadCaseUnitPanel.BringToFront();
 	}
 
 	protected virtual void OnSetLoadCaseUnit_SelectModelComboBoxIndexChanged(System.Object sender, System.EventArgs e)

@@ -309,16 +309,31 @@ public partial class basicGui : System.Windows.Forms.Form
 		this.shiftTimeAndCoordsApplyGrid.ResumeLayout(false);
 		this.shiftTimeAndCoordsApplyGrid.PerformLayout();
 	}
-    protected virtual void OnEditShiftTimeAndCoords(object sender, System.EventArgs e) { }
+    protected virtual void OnEditShiftTimeAndCoords(object sender, System.EventArgs e) {
+        if (shiftTimeAndCoordsPanel == null)
+            initShiftTimeAndCoordsPanel();
+        shiftTimeAndCoordsPanel.Show();
+        shiftTimeAndCoordsPanel.BringToFront();
+    }
     protected virtual void OnLoadChannelsInput(object sender, System.EventArgs e) { }
     protected virtual void OnClearKinematicsSolutions(object sender, System.EventArgs e) { }
     protected virtual void OnExportWebViewData(object sender, System.EventArgs e) { }
     protected virtual void OnExportForceData(object sender, System.EventArgs e) { }
     protected virtual void shiftTimeAndCoordsApplyButton_Click(object sender, System.EventArgs e) { }
     protected virtual void loadColorMenuItem_Click(object sender, System.EventArgs e) { }
-    protected virtual void rockSmoothMenuItem_Click(object sender, System.EventArgs e) { }
+    protected virtual void rockSmoothMenuItem_Click(object sender, System.EventArgs e) {
+        if (rockSmoothPanel == null)
+            initRockSmoothPanel();
+        rockSmoothPanel.Show();
+        rockSmoothPanel.BringToFront();
+    }
     protected virtual void positionCompCheckBoxDistance_CheckedChanged(object sender, System.EventArgs e) { }
-    protected virtual void onPositionComponent(object sender, System.EventArgs e) { }
+    protected virtual void onPositionComponent(object sender, System.EventArgs e) {
+        if (positionCompPanel == null)
+            initPositionCompPanel();
+        positionCompPanel.Show();
+        positionCompPanel.BringToFront();
+    }
     protected virtual void onPositionCompSelectComp_Click(object sender, System.EventArgs e) { }
     protected virtual void onPositionCompTranslateHandle_EnterPressed(System.Object sender, System.Windows.Forms.KeyEventArgs e) { }
     protected virtual void onPositionCompRotateHandle_EnterPressed(System.Object sender, System.Windows.Forms.KeyEventArgs e) { }

@@ -108,6 +108,10 @@ public partial class basicGui : System.Windows.Forms.Form {
     // # Graph settings event handlers
     // ###############################################################################
     protected virtual void OnShowGraphPanel(object sender, System.EventArgs e) {
+        if (graphPanel == null)
+            initGraphPanel();
+        graphPanel.Show();
+        graphPanel.BringToFront();
     }
     
     protected virtual void OnGraphPositionChanged(object sender, System.EventArgs e) {
@@ -123,6 +127,10 @@ public partial class basicGui : System.Windows.Forms.Form {
     }
     
     protected virtual void OnShowCATCavePanel(object sender, System.EventArgs e) {
+        if (CATCavePanel == null)
+            initCATCavePanel();
+        CATCavePanel.Show();
+        CATCavePanel.BringToFront();
     }
     #endregion
     

@@ -21,7 +21,9 @@ using System.Windows.Forms;
 
         protected virtual void OnLoadsDisplaySetup(object sender, EventArgs e)
         {
-
+            InitLoadsDisplayPanel();
+            loadsDisplayPanel.Show();
+            loadsDisplayPanel.BringToFront();
         }
 
         public void InitSmallDeformationPanel()
@@ -387,6 +389,9 @@ using System.Windows.Forms;
 
         protected virtual void OnContourColorSetup(Object sender, EventArgs e)
         {
+            InitColorContourSetupPanel();
+            colorContourPanel.Show();
+            colorContourPanel.BringToFront();
         }
 
         protected virtual void OnTestButton1Click(Object sender, EventArgs e)
@@ -428,6 +433,9 @@ using System.Windows.Forms;
 
         protected virtual void OnSmallDeformationSetup(Object sender, EventArgs e)
         {
+            InitSmallDeformationPanel();
+            smallDeformationPanel.Show();
+            smallDeformationPanel.BringToFront();
         }
 
         /// <summary>
@@ -435,6 +443,9 @@ using System.Windows.Forms;
         /// </summary>
         protected virtual void OnScreenSizeSetup(Object sender, EventArgs e)
         {
+            InitScreenSizeSetupPanel();
+            screenSizePanel.Show();
+            screenSizePanel.BringToFront();
         }
 
         protected virtual void rotateCameraWithComponent_Click(System.Object sender, System.EventArgs e)
@@ -780,6 +791,8 @@ using System.Windows.Forms;
 
         protected virtual void OnSelectRotationCenter(Object sender, EventArgs e)
         {
+            rotationCenterPanel.Show();
+            rotationCenterPanel.BringToFront();
         }
 
 
@@ -789,7 +802,8 @@ using System.Windows.Forms;
 
         protected virtual void OnAddCameraAction(Object sender, EventArgs e)
         {
-          
+            cameraActionPanel.Show();
+            cameraActionPanel.BringToFront();
         }
 
         /// <summary>
@@ -797,6 +811,8 @@ using System.Windows.Forms;
         /// </summary>
         protected virtual void OnAddSmokeTrail(Object sender, EventArgs e)
         {
+            smokeTrailPanel.Show();
+            smokeTrailPanel.BringToFront();
         }
 
         /// <summary>
@@ -804,6 +820,10 @@ using System.Windows.Forms;
         /// </summary>
         protected virtual void OnSelfdrivingSimulator(Object sender, EventArgs e)
         {
+            if (selfDrivingSimulatorPanel == null)
+                initSelfDrivingSimulatorPanel();
+            selfDrivingSimulatorPanel.Show();
+            selfDrivingSimulatorPanel.BringToFront();
         }
 
         /// <summary>
@@ -812,12 +832,14 @@ using System.Windows.Forms;
 
         protected virtual void OnTurnTable(Object sender, EventArgs e)
         {
-           
+            turnTablePanel.Show();
+            turnTablePanel.BringToFront();
         }
 
         protected virtual void OnShowCuttingPlanePanel(Object sender, EventArgs e)
         {
-           
+            cuttingPlanePanel.Show();
+            cuttingPlanePanel.BringToFront();
         }
 
         protected virtual void OnShowPlaceTexturePanel(Object sender, EventArgs e)

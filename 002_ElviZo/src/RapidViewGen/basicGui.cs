@@ -17,6 +17,10 @@ using Microsoft.Win32;
         #region Encrypt Kinematics override
         protected virtual void createSurfaceToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (surfaceGenPanel == null)
+                initSurfaceGenPanel();
+            surfaceGenPanel.Show();
+            surfaceGenPanel.BringToFront();
         }
 
         protected virtual void surfaceGenSaveFileButton_Click(object sender, EventArgs e)
@@ -286,7 +290,12 @@ using Microsoft.Win32;
             this.encryptKinematicsExpiredDateMonthLayoutPanel.PerformLayout();
         }
 
-        protected virtual void encryptKinematicsToolStripMenuItem_Click(object sender, EventArgs e) { }
+        protected virtual void encryptKinematicsToolStripMenuItem_Click(object sender, EventArgs e) {
+            if (encryptKinematicsPanel == null)
+                initEncryptKinematicsPanel();
+            encryptKinematicsPanel.Show();
+            encryptKinematicsPanel.BringToFront();
+        }
 
         protected virtual void encryptKinematicsEncryptAndSaveButton_Click(object sender, EventArgs e) { }
 

@@ -1,0 +1,101 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public class WindowTests
+{
+    static IEnumerable<ToolStripItem> AllItems(ToolStripItemCollection items)
+    {
+        foreach (ToolStripItem item in items)
+        {
+            yield return item;
+            var dropDown = item as ToolStripDropDownItem;
+            if (dropDown != null)
+                foreach (var child in AllItems(dropDown.DropDownItems))
+                    yield return child;
+        }
+    }
+
+    static IEnumerable<ToolStrip> Strips(Control control)
+    {
+        foreach (Control child in control.Controls)
+        {
+            if (child is ToolStrip)
+                yield return (ToolStrip)child;
+            foreach (var strip in Strips(child))
+                yield return strip;
+        }
+    }
+
+    static ToolStripItem Item(basicGui gui, string text)
+    {
+        return Strips(gui).SelectMany(s => AllItems(s.Items)).First(i => i.Text != null && i.Text.Replace("&", "") == text);
+    }
+
+    [Fact]
+    public void WindowIsLaidOutWithMenusToolbarsAndArt()
+    {
+        using (var gui = new basicGui())
+        {
+            gui.Show();
+            var strips = Strips(gui).ToList();
+            var menu = strips.OfType<MenuStrip>().Single();
+            Assert.Equal(new[] { "File", "View", "Kinematics", "Dem", "Cave", "Tools", "Help" },
+                menu.Items.Cast<ToolStripItem>().Select(i => i.Text.Replace("&", "")).ToArray());
+            Assert.NotEmpty(strips.OfType<StatusStrip>().Single().Items);
+            var buttons = strips.Where(s => !(s is MenuStrip) && !(s is StatusStrip))
+                .SelectMany(s => s.Items.OfType<ToolStripButton>()).Where(b => b.DisplayStyle == ToolStripItemDisplayStyle.Image).ToList();
+            Assert.True(buttons.Count > 20);
+            Assert.All(buttons, b => Assert.NotNull(b.Image));
+            Assert.All(buttons, b => Assert.Equal(16, b.Image.Width));
+        }
+    }
+
+    [Fact]
+    public void MenuAndToolbarItemsOpenTheirPanels()
+    {
+        var itemToTitle = new Dictionary<string, string>
+        {
+            { "Video Screen Size Setup", "Video Screen Size Setup" },
+            { "Small Deformation Setup", "Small Deformation Setup" },
+            { "Loads Display Setup", "Loads Display Setup" },
+            { "Color Contour Setup", "Color Contour Setup" },
+            { "Seat Index Point", "Seat Index Point" },
+            { "Show Unit Load Case Stress", "Show Load Case Unit" },
+            { "Rock Smoothing Setup", "Rock Smooth Setup" },
+            { "Create Sweeping Surface", "Create Sweeping Surface" },
+            { "Encrypt Reverse Kinematics", "Encrypt Reverse Kinematics" },
+            { "Linear Animation", "Linear Animation" },
+            { "Modal Animation", "Modal Animation" },
+            { "Show Graph Panel", "Graph Panel" },
+            { "Show Control Panel", "Cave Immersive Environment" },
+            { "Sync", "Connect To Cave" },
+            { "Selfdriving Simulator", "Selfdriving Simulator" },
+            { "Turn table motion", "Turn Table" },
+            { "Add Camera Action", "Camera Action" },
+            { "toolStripButton14", "Cutting Plane" },
+            { "Smoke Trail", "Smoke Trail" },
+            { "Select rotation center", "Select View Center" },
+        };
+        using (var gui = new basicGui())
+        {
+            gui.Show();
+            var panels = gui.splitContainer2.Panel2.Controls;
+            foreach (var pair in itemToTitle)
+            {
+                Item(gui, pair.Key).PerformClick();
+                var front = (templateEditPanel)panels[0];
+                Assert.Equal(pair.Value, front.titleText);
+                Assert.True(front.Visible, pair.Value);
+                int count = panels.Count;
+                Item(gui, pair.Key).PerformClick();
+                Assert.Equal(count, panels.Count);
+                front.cancelButton.PerformClick();
+                Assert.False(front.Visible, pair.Value);
+            }
+        }
+    }
+}
