@@ -37,8 +37,8 @@ public class templateEditPanel : TableLayoutPanel
         this.ColumnCount = 1;
         this.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
         this.Controls.Add(panelTitle, 0, 0);
-        this.Controls.Add(mainPanel, 1, 0);
-        this.Controls.Add(bottomPanel, 2, 0);
+        this.Controls.Add(mainPanel, 0, 1);
+        this.Controls.Add(bottomPanel, 0, 2);
         this.Dock = DockStyle.Fill;
         this.Location = new Point(0, 0);
         this.RowCount = 3;
