@@ -90,6 +90,7 @@ public class WindowTests
                 var front = (templateEditPanel)panels[0];
                 Assert.Equal(pair.Value, front.titleText);
                 Assert.True(front.Visible, pair.Value);
+                Assert.True(front.bottomPanel.Top > front.panelTitle.Bottom, pair.Value);
                 int count = panels.Count;
                 Item(gui, pair.Key).PerformClick();
                 Assert.Equal(count, panels.Count);

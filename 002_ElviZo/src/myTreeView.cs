@@ -11,7 +11,7 @@ public class myTreeView : TreeView
 
     public myTreeView()
     {
-        this.DrawMode = TreeViewDrawMode.OwnerDrawAll;
+        this.DrawMode = TreeViewDrawMode.OwnerDrawText;
     }
 
     //Method: HideCheckBox - the node shows no check box and can't be checked
@@ -28,15 +28,18 @@ public class myTreeView : TreeView
         base.OnBeforeCheck(e);
     }
 
-    //Event: OnDrawNode - the check box left of a node's text is painted over
+    //Event: OnDrawNode - draws the node's text, and paints over the check box left of it when hidden
     protected override void OnDrawNode(DrawTreeNodeEventArgs e)
     {
-        if (CheckBoxes && nodesWithoutCheckBox.Contains(e.Node))
+        bool highlighted = e.Node.IsSelected && Focused;
+        using (Brush background = new SolidBrush(BackColor))
         {
-            using (Brush background = new SolidBrush(BackColor))
-                e.Graphics.FillRectangle(background, e.Node.Bounds.X - 19, e.Node.Bounds.Y, 17, e.Node.Bounds.Height);
+            if (CheckBoxes && nodesWithoutCheckBox.Contains(e.Node))
+                e.Graphics.FillRectangle(background, e.Bounds.X - 19, e.Bounds.Y, 17, e.Bounds.Height);
+            e.Graphics.FillRectangle(highlighted ? SystemBrushes.Highlight : background, e.Bounds);
         }
-        e.DrawDefault = true;
+        TextRenderer.DrawText(e.Graphics, e.Node.Text, Font, e.Bounds, highlighted ? SystemColors.HighlightText : ForeColor,
+            TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
         base.OnDrawNode(e);
     }
 }
