@@ -34,6 +34,15 @@ public class NumberBoxTests : IDisposable
         }
     }
 
+    class LeavingTextBoxWithLabel : TextBoxWithLabel
+    {
+        public LeavingTextBoxWithLabel() : base("X") { }
+
+        public Label Label { get { return label1; } }
+
+        public void Leave() { OnLostFocus(EventArgs.Empty); }
+    }
+
     public NumberBoxTests()
     {
         Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
@@ -79,6 +88,24 @@ public class NumberBoxTests : IDisposable
             Assert.False(box.Label.Visible);
             box.TypeAndLeave("");
             Assert.Equal("", box.Text);
+            Assert.True(box.Label.Visible);
+        }
+    }
+
+    [Fact]
+    public void TextWithLabelHidesLabelForTextAndShowsItWhenLeftEmpty()
+    {
+        using (var form = new Form())
+        {
+            var box = new LeavingTextBoxWithLabel();
+            form.Controls.Add(box);
+            form.Show();
+            box.Text = "1.5";
+            Assert.False(box.Label.Visible);
+            box.Leave();
+            Assert.False(box.Label.Visible);
+            box.Text = "";
+            box.Leave();
             Assert.True(box.Label.Visible);
         }
     }

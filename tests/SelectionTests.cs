@@ -27,8 +27,8 @@ public class SelectionTests
         coord.buttonN1.PerformClick();
         coord.buttonN3.PerformClick();
         vector.buttonN2.PerformClick();
-        distance.buttonN2.PerformClick();
-        angle.buttonN3.PerformClick();
+        distance.buttonSelect.PerformClick();
+        angle.buttonSelect.PerformClick();
         nodes.ButtonPerformClick();
 
         Assert.Equal(new SelectionReceivingTypes?[] {

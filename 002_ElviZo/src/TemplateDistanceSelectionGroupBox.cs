@@ -3,21 +3,26 @@ using System.Windows.Forms;
 
 public class TemplateDistanceSelectionGroupBox : GroupBox
 {
-    public ButtonSelectionTemplate buttonN2;
+    public ButtonSelectionTemplate buttonSelect;
     public TextBoxNumber textbox;
     public TableLayoutPanel grid;
 
     public TemplateDistanceSelectionGroupBox(String TitleGroupBox, EventHandler onButtonClick)
+        : this(TitleGroupBox, onButtonClick, SelectionReceivingTypes.kSelectVector2, "N2")
     {
-        this.Text = TitleGroupBox;
-        InitializeComponent();
-        buttonN2.Click += onButtonClick;
     }
 
-    public void InitializeComponent()
+    protected TemplateDistanceSelectionGroupBox(String TitleGroupBox, EventHandler onButtonClick, SelectionReceivingTypes selection, String buttonText)
+    {
+        this.Text = TitleGroupBox;
+        InitializeComponent(selection, buttonText);
+        buttonSelect.Click += onButtonClick;
+    }
+
+    public void InitializeComponent(SelectionReceivingTypes selection, String buttonText)
     {
         this.grid = new TableLayoutPanel();
-        this.buttonN2 = new ButtonSelectionTemplate(SelectionReceivingTypes.kSelectVector2);
+        this.buttonSelect = new ButtonSelectionTemplate(selection);
         this.textbox = new TextBoxNumber(TextBoxNumberFormat.FLOAT);
         this.grid.SuspendLayout();
         this.SuspendLayout();
@@ -29,17 +34,17 @@ public class TemplateDistanceSelectionGroupBox : GroupBox
         this.Dock = DockStyle.Top;
         this.Padding = new Padding(6);
         //
-        // grid
+        // grid: the value and the button that takes it from the nodes
         //
         this.grid.AutoSize = true;
         this.grid.ColumnCount = 2;
         this.grid.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
         this.grid.ColumnStyles.Add(new ColumnStyle());
         this.grid.Controls.Add(this.textbox, 0, 0);
-        this.grid.Controls.Add(this.buttonN2, 1, 0);
+        this.grid.Controls.Add(this.buttonSelect, 1, 0);
         this.grid.Dock = DockStyle.Top;
         this.grid.RowCount = 1;
-        this.buttonN2.Text = "N2";
+        this.buttonSelect.Text = buttonText;
 
         this.grid.ResumeLayout(false);
         this.grid.PerformLayout();
