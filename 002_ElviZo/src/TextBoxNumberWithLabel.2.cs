@@ -1,5 +1,3 @@
-using System.Globalization;
-
 public partial class TextBoxNumberWithLabel
 {
     //Method: formatDecimalPoint - show the value with three decimals, or the label when empty
@@ -11,9 +9,7 @@ public partial class TextBoxNumberWithLabel
             return;
         }
         label1.Hide();
-        double value;
-        double.TryParse(this.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.CurrentCulture, out value);
-        string text = value.ToString("0.000", CultureInfo.CurrentCulture);
+        string text = TextBoxNumber.formatNumber(this.Text, "0.000");
         if (this.Text != text)
             this.Text = text;
     }
