@@ -35,6 +35,28 @@ public class WindowTests
         return Strips(gui).SelectMany(s => AllItems(s.Items)).First(i => i.Text != null && i.Text.Replace("&", "") == text);
     }
 
+    static Control Find(Control root, string text)
+    {
+        foreach (Control child in root.Controls)
+        {
+            if (child.Text == text)
+                return child;
+            var found = Find(child, text);
+            if (found != null)
+                return found;
+        }
+        return null;
+    }
+
+    static void Toggle(Control box)
+    {
+        var checkBox = box as CheckBox;
+        if (checkBox != null)
+            checkBox.Checked = !checkBox.Checked;
+        else
+            ((RadioButton)box).Checked = true;
+    }
+
     [Fact]
     public void WindowIsLaidOutWithMenusToolbarsAndArt()
     {
@@ -79,6 +101,7 @@ public class WindowTests
             { "toolStripButton14", "Cutting Plane" },
             { "Smoke Trail", "Smoke Trail" },
             { "Select rotation center", "Select View Center" },
+            { "Reverse Kinematics Sliders", "Reverse Kinematics Sliders Panel" },
         };
         using (var gui = new basicGui())
         {
@@ -96,6 +119,32 @@ public class WindowTests
                 Assert.Equal(count, panels.Count);
                 front.cancelButton.PerformClick();
                 Assert.False(front.Visible, pair.Value);
+            }
+        }
+    }
+
+    [Fact]
+    public void CheckBoxesShowTheirGroupsOnlyWhileChecked()
+    {
+        var cases = new[]
+        {
+            new[] { "Show Graph Panel", "Show graph", "Show graph", "Graph Position", "Set start time/end time", "X Axis", "Y Axis" },
+            new[] { "Seat Index Point", "Active", "Active", "Select Point", "Front Vector", "Up Vector" },
+            new[] { "Color Contour Setup", "Imported Contour", "Internal Contour", "Import Contour" },
+        };
+        using (var gui = new basicGui())
+        {
+            gui.Show();
+            foreach (var c in cases)
+            {
+                Item(gui, c[0]).PerformClick();
+                var panel = gui.splitContainer2.Panel2.Controls[0];
+                var groups = c.Skip(3).Select(text => Find(panel, text)).ToList();
+                Assert.All(groups, g => Assert.False(g.Visible, g.Text));
+                Toggle(Find(panel, c[1]));
+                Assert.All(groups, g => Assert.True(g.Visible, g.Text));
+                Toggle(Find(panel, c[2]));
+                Assert.All(groups, g => Assert.False(g.Visible, g.Text));
             }
         }
     }

@@ -211,6 +211,9 @@ public partial class basicGui : System.Windows.Forms.Form
 
 	protected virtual void seatIndexPointActiveCheckedChanged(object sender, EventArgs e)
 	{
+		seatIndexPointSelectPointGroupBox.Visible = seatIndexPointActiveCheckbox.Checked;
+		seatIndexPointFrontVectorSelection.Visible = seatIndexPointActiveCheckbox.Checked;
+		seatIndexPointUpVectorSelection.Visible = seatIndexPointActiveCheckbox.Checked;
 	}
 
 	protected virtual void seatIndexPointModelComboBoxSelectedIndexChanged(object sender, EventArgs e)

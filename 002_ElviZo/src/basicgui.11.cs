@@ -118,6 +118,7 @@ public partial class basicGui : System.Windows.Forms.Form {
     }
     
     protected virtual void graphCheckBoxActivation_CheckedChanged(object sender, System.EventArgs e) {
+        graphMainGridInvisible.Visible = graphCheckBoxShowGraph.Checked;
     }
     
     protected virtual void graphCheckBoxSelectAllChannels_CheckedChanged(object sender, System.EventArgs e) {

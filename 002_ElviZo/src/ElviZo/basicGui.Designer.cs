@@ -454,6 +454,8 @@ using System.Windows.Forms;
 
         protected virtual void showReverseKinematicsPanel_Click(System.Object sender, System.EventArgs e)
         {
+            kinematicsPanel.Show();
+            kinematicsPanel.BringToFront();
         }
 
         protected virtual void showKinematicsPointsMenuItem_Click(System.Object sender, System.EventArgs e)

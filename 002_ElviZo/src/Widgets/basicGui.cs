@@ -402,7 +402,10 @@
         protected virtual void colorContourTypeDispCheckedChanged(object sender, System.EventArgs e) { }
         protected virtual void colorContourApplyButton_Click(object sender, System.EventArgs e) { }
         protected virtual void colorContourCloseButton_Click(object sender, System.EventArgs e) { }
-        protected virtual void colorContourLegendInputOptionCheckedChanged(object sender, System.EventArgs e) { }
+        protected virtual void colorContourLegendInputOptionCheckedChanged(object sender, System.EventArgs e)
+        {
+            colorContourImportLegendGroupBox.Visible = colorContourLegendInputTypeImported.Checked;
+        }
         #endregion
 
     }
