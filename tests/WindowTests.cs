@@ -19,15 +19,19 @@ public class WindowTests
         }
     }
 
-    static IEnumerable<ToolStrip> Strips(Control control)
+    static IEnumerable<Control> Descendants(Control control)
     {
         foreach (Control child in control.Controls)
         {
-            if (child is ToolStrip)
-                yield return (ToolStrip)child;
-            foreach (var strip in Strips(child))
-                yield return strip;
+            yield return child;
+            foreach (var descendant in Descendants(child))
+                yield return descendant;
         }
+    }
+
+    static IEnumerable<ToolStrip> Strips(Control control)
+    {
+        return Descendants(control).OfType<ToolStrip>();
     }
 
     static ToolStripItem Item(basicGui gui, string text)
@@ -37,15 +41,7 @@ public class WindowTests
 
     static Control Find(Control root, string text)
     {
-        foreach (Control child in root.Controls)
-        {
-            if (child.Text == text)
-                return child;
-            var found = Find(child, text);
-            if (found != null)
-                return found;
-        }
-        return null;
+        return Descendants(root).First(c => c.Text == text);
     }
 
     static void Toggle(Control box)
