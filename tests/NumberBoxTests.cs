@@ -93,6 +93,15 @@ public class NumberBoxTests : IDisposable
     }
 
     [Fact]
+    public void NumericBoxReadsEmptyAndGroupedTextAsNumbers()
+    {
+        var box = new NumericTextBox();
+        Assert.Equal(0, box.IntValue);
+        box.Text = "1,000";
+        Assert.Equal(1000, box.IntValue);
+    }
+
+    [Fact]
     public void TextWithLabelHidesLabelForTextAndShowsItWhenLeftEmpty()
     {
         using (var form = new Form())

@@ -120,6 +120,15 @@ public class WindowTests
     }
 
     [Fact]
+    public void PanelBuiltWithoutTitleTakesControls()
+    {
+        var panel = new templateEditPanel();
+        var label = new Label();
+        panel.addControl(label);
+        Assert.Same(panel, label.Parent.Parent);
+    }
+
+    [Fact]
     public void CheckBoxesShowTheirGroupsOnlyWhileChecked()
     {
         var cases = new[]

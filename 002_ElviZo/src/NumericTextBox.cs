@@ -63,7 +63,7 @@ public class NumericTextBox
     {
         get
         {
-            return int.Parse(Text);
+            return (int)DecimalValue;
         }
     }
 
@@ -71,7 +71,9 @@ public class NumericTextBox
     {
         get
         {
-            return decimal.Parse(Text);
+            decimal value;
+            decimal.TryParse(Text, out value);
+            return value;
         }
     }
 

@@ -19,7 +19,7 @@ public class TextBoxWithLabel : TextBox
         this.Anchor = AnchorStyles.Left | AnchorStyles.Right;
 
         this.Enter += new System.EventHandler(this.onEnter);
-        this.TextChanged += new System.EventHandler(this.onEnter);
+        this.TextChanged += (s, e) => label1.Visible = this.Text == "" && !this.Focused;
         this.LostFocus += new System.EventHandler(this.onLostFocus);
 
     }

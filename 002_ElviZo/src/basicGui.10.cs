@@ -168,7 +168,7 @@ public partial class basicGui
             
             // linearAnimationLabelSpeed1
             this.linearAnimationLabelSpeed1.Padding = new System.Windows.Forms.Padding(0, 5, 0, 0);
-            this.linearAnimationLabelSpeed.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left);
+            this.linearAnimationLabelSpeed1.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left);
             this.linearAnimationLabelSpeed1.AutoSize = true;
             this.linearAnimationLabelSpeed1.Text = "(X)";
 
@@ -185,7 +185,7 @@ public partial class basicGui
             this.linearAnimationTimeTracker.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Left|System.Windows.Forms.AnchorStyles.Right));
             this.linearAnimationTimeTracker.MinimumSize = new System.Drawing.Size(50, 0);
             this.linearAnimationTimeTracker.DecimalPlaces = 3;
-            this.linearAnimationTimeTracker.Minimum = (decimal)minSpeed;
+            this.linearAnimationTimeTracker.Minimum = (decimal)minTime;
             this.linearAnimationTimeTracker.Maximum = (decimal)(maxTime - minTime);
             this.linearAnimationTimeTracker.Increment = (decimal)speed;
 

@@ -387,6 +387,7 @@ public partial class basicGui : System.Windows.Forms.Form
 		fatigueLoadPairsLayoutPanel.PerformLayout();
 		fatigueLoadPairsPlayStopLayout.ResumeLayout(false);
 		fatigueLoadPairsPlayStopLayout.PerformLayout();
+		((System.ComponentModel.ISupportInitialize)(fatigueLoadPairsDataGrid)).EndInit();
 	}
 	// Fatigue Pairs 
 
@@ -463,6 +464,7 @@ public partial class basicGui : System.Windows.Forms.Form
 		op2visTablePanel.PerformLayout();
 		op2visTableLayoutPanel.ResumeLayout(false);
 		op2visTableLayoutPanel.PerformLayout();
+		((System.ComponentModel.ISupportInitialize)(op2visTableDataGrid)).EndInit();
 	}
 	//! Event triggered when a row is selected on the load case pair grid  
 	protected virtual void op2visTable_SelectionChanged(object sender, EventArgs e) {}

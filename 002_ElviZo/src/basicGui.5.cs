@@ -3017,7 +3017,7 @@ public partial class basicGui : Form
         this.cuttingPlanePanel.PerformLayout();
         groupBoxVisibility.ResumeLayout(false);
         groupBoxVisibility.PerformLayout();
-        ((System.ComponentModel.ISupportInitialize)(this.trackBarTransparentOtherHalf)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.trackBarTransparentOtherHalf)).EndInit();
         this.metricPanel.ResumeLayout(false);
         this.metricPanel.PerformLayout();
         this.formulaPanel.ResumeLayout(false);

@@ -306,9 +306,10 @@ public partial class basicGui : System.Windows.Forms.Form {
         this.graphGridChannels.ColumnCount = 1;
         this.graphGridChannels.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
         this.graphGridChannels.Controls.Add(this.graphLabelChannels, 0, 0);
-        this.graphGridChannels.Controls.Add(this.graphCheckBoxSelectAllChannels, 0, 0);
-        this.graphGridChannels.Controls.Add(this.graphTreeViewChannels, 0, 1);
-        this.graphGridChannels.RowCount = 2;
+        this.graphGridChannels.Controls.Add(this.graphCheckBoxSelectAllChannels, 0, 1);
+        this.graphGridChannels.Controls.Add(this.graphTreeViewChannels, 0, 2);
+        this.graphGridChannels.RowCount = 3;
+        this.graphGridChannels.RowStyles.Add(new System.Windows.Forms.RowStyle());
         this.graphGridChannels.RowStyles.Add(new System.Windows.Forms.RowStyle());
         this.graphGridChannels.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
         // label info

@@ -110,7 +110,7 @@ public class templateEditPanel : TableLayoutPanel
         this.PerformLayout();
     }
 
-    public templateEditPanel()
+    public templateEditPanel() : this("")
     {
         this.DoubleBuffered = true;
     }
