@@ -11,8 +11,7 @@ public class GraphButton : RadioButton
         try
         {
             AutoSize = true;
-            Padding p = new Padding(0);
-            this.Margin = p;
+            this.Margin = new Padding(0);
 
             Appearance = Appearance.Button;
             Anchor = AnchorStyles.Left | AnchorStyles.Right;

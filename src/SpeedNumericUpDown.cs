@@ -32,14 +32,13 @@ using System.Windows.Forms;
 		{
 			if (e.Delta > 0)
 			{
-				decimal factor = (decimal)Module1.powf((float)IncrementFactor, e.Delta / 120f);
+				decimal factor = (decimal)Module1.powf((float)IncrementFactor, e.Delta / (float)SystemInformation.MouseWheelScrollDelta);
 				multiplyValueWithFactor(factor);
 			}
 			else if (e.Delta < 0)
 			{
-				float power = Math.Abs(e.Delta) / 120f;
-				float IncrementFactorFloat = (float)DecrementFactor;
-				decimal factor = (decimal)Module1.powf(IncrementFactorFloat, power);
+				float power = Math.Abs(e.Delta) / (float)SystemInformation.MouseWheelScrollDelta;
+				decimal factor = (decimal)Module1.powf((float)DecrementFactor, power);
 				multiplyValueWithFactor(factor);
 			}
 		}

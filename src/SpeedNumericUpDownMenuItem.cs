@@ -8,11 +8,10 @@ using System.Windows.Forms;
 		public SpeedNumericUpDownMenuItem()
 			: base(new SpeedNumericUpDown())
 		{
-			SpeedNumericUpDown num = Control as SpeedNumericUpDown;
-			control = num;
+			control = Control as SpeedNumericUpDown;
 			try
 			{
-				num.AutoSize = false;
+				control.AutoSize = false;
 			}
 			catch {
 				this.Dispose(true);

@@ -25,8 +25,7 @@ public class TemplateComponentSelection : GroupBox
         // grid
         // 
         this.grid = new System.Windows.Forms.TableLayoutPanel();
-        var button = new ButtonSelectionTemplate();
-        buttonSelectComp = button;
+        buttonSelectComp = new ButtonSelectionTemplate();
        
         buttonSelectComp.AutoSize = true;
         buttonSelectComp.Size = new System.Drawing.Size(75, 30);

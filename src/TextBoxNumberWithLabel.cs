@@ -8,11 +8,9 @@ public partial class TextBoxNumberWithLabel : TextBox
 
     protected Label label1;
 
-    bool isFormatedByTextChanged;
     public TextBoxNumberWithLabel(System.String labelText)
     {
         isKeyDown = false;
-        isFormatedByTextChanged = false;
 
         label1 = new Label();
         label1.AutoSize = true;

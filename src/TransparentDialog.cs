@@ -111,21 +111,20 @@ public partial class TransparentDialog : Form
     //Event: OnTrackbarValueChanged
     private void OnTrackbarValueChanged(System.Object sender, EventArgs e)
     {
-        applyTransparency((byte)((float)trackBar1.Value / 100.0 * 255 * 0.3));
+        applyTransparency((byte)(trackBar1.Value / 100.0 * byte.MaxValue * 0.3));
         numericUpDown1.Value = trackBar1.Value;
     }
 
     //Event: OnNumBoxValueChanged
     private void OnNumBoxValueChanged(System.Object sender, EventArgs e)
     {
-        decimal value = numericUpDown1.Value;
-        trackBar1.Value = (int)value;
+        trackBar1.Value = (int)numericUpDown1.Value;
     }
 
     //Event: TransparentDialog_Load
     private void TransparentDialog_Load(System.Object sender, EventArgs e)
     {
-        applyTransparency((byte)((float)trackBar1.Value / 100.0 * 255 * 0.3));
+        applyTransparency((byte)(trackBar1.Value / 100.0 * byte.MaxValue * 0.3));
     }
 
     //Method: applyTransparency - give the alpha to the renderer and the cave for each checked component

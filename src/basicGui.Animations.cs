@@ -47,7 +47,6 @@ public partial class basicGui
             double animationLimit = 100000;
             double maxTime = 1.000;
             double speed = 0.033;
-            double minSpeed = -1.0;
 
             this.linearAnimationMainGrid.SuspendLayout();
             this.linearAnimationGrid1.SuspendLayout();

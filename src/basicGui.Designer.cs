@@ -1840,9 +1840,9 @@ public partial class basicGui : Form
         //
         this.turnTableSelectVectorLayoutPanel.AutoSize = true;
         this.turnTableSelectVectorLayoutPanel.ColumnCount = 6;
-        this.turnTableSelectVectorLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, (float)100 / 3.0f));
-        this.turnTableSelectVectorLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, (float)100 / 3.0f));
-        this.turnTableSelectVectorLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, (float)100 / 3.0f));
+        this.turnTableSelectVectorLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100 / 3.0f));
+        this.turnTableSelectVectorLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100 / 3.0f));
+        this.turnTableSelectVectorLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100 / 3.0f));
         this.turnTableSelectVectorLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
         this.turnTableSelectVectorLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
         this.turnTableSelectVectorLayoutPanel.Controls.Add(this.turnTableVectorTextBoxX, 0, 0);
@@ -1974,9 +1974,9 @@ public partial class basicGui : Form
 
         this.rotationCenterSelectCenterLayout.AutoSize = true;
         this.rotationCenterSelectCenterLayout.ColumnCount = 4;
-        this.rotationCenterSelectCenterLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, (float)100 / 3.0f));
-        this.rotationCenterSelectCenterLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, (float)100 / 3.0f));
-        this.rotationCenterSelectCenterLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, (float)100 / 3.0f));
+        this.rotationCenterSelectCenterLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100 / 3.0f));
+        this.rotationCenterSelectCenterLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100 / 3.0f));
+        this.rotationCenterSelectCenterLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100 / 3.0f));
         this.rotationCenterSelectCenterLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
         this.rotationCenterSelectCenterLayout.Controls.Add(this.rotationCenterSelectNodeTextBoxX, 0, 0);
         this.rotationCenterSelectCenterLayout.Controls.Add(this.rotationCenterSelectNodeTextBoxY, 1, 0);

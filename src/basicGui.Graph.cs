@@ -196,7 +196,7 @@ public partial class basicGui : System.Windows.Forms.Form {
         this.graphGroupBoxXAxis.SuspendLayout();
         this.graphGroupBoxYAxis.SuspendLayout();
         this.graphPanel.addControl(this.graphMainGrid);
-        ((System.Windows.Forms.Panel)(this.graphMainGrid)).AutoSize = true;
+        this.graphMainGrid.AutoSize = true;
         this.graphMainGrid.AutoScroll = true;
         this.graphMainGrid.Dock = System.Windows.Forms.DockStyle.Fill;
         this.graphMainGrid.ColumnCount = 1;
@@ -205,7 +205,7 @@ public partial class basicGui : System.Windows.Forms.Form {
         this.graphMainGrid.Controls.Add(this.graphMainGridInvisible, 0, 1);
         this.graphMainGrid.RowCount = 2;
         this.graphMainGridInvisible.Visible = false;
-        ((System.Windows.Forms.Panel)(this.graphMainGridInvisible)).AutoSize = true;
+        this.graphMainGridInvisible.AutoSize = true;
         this.graphMainGridInvisible.Dock = System.Windows.Forms.DockStyle.Fill;
         this.graphMainGridInvisible.ColumnCount = 1;
         this.graphMainGridInvisible.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
@@ -234,7 +234,7 @@ public partial class basicGui : System.Windows.Forms.Form {
         this.graphGroupBoxYAxis.Padding = new System.Windows.Forms.Padding(6);
         this.graphGroupBoxYAxis.Controls.Add(this.graphGridYAxis);
         // grid Y Axis
-        ((System.Windows.Forms.Panel)(this.graphGridYAxis)).AutoSize = true;
+        this.graphGridYAxis.AutoSize = true;
         this.graphGridYAxis.Dock = System.Windows.Forms.DockStyle.Fill;
         this.graphGridYAxis.ColumnCount = 1;
         this.graphGridYAxis.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
@@ -244,12 +244,12 @@ public partial class basicGui : System.Windows.Forms.Form {
         this.graphGridYAxis.Padding = new System.Windows.Forms.Padding(0);
         this.graphGridYAxis.RowCount = 3;
         // checkBoxShowGraph
-        ((System.Windows.Forms.ButtonBase)(this.graphCheckBoxShowGraph)).AutoSize = true;
-        ((System.Windows.Forms.ButtonBase)(this.graphCheckBoxShowGraph)).Text = "Show graph";
+        this.graphCheckBoxShowGraph.AutoSize = true;
+        this.graphCheckBoxShowGraph.Text = "Show graph";
         this.graphCheckBoxShowGraph.CheckedChanged += new System.EventHandler(this.graphCheckBoxActivation_CheckedChanged);
         this.toolTip1.SetToolTip(this.graphCheckBoxShowGraph, "Check to show graph of channels data on screen when animating.");
         // grid Node Stress Data
-        ((System.Windows.Forms.Panel)(this.graphGridNodeStressData)).AutoSize = true;
+        this.graphGridNodeStressData.AutoSize = true;
         this.graphGridNodeStressData.Dock = System.Windows.Forms.DockStyle.Top;
         this.graphGridNodeStressData.Margin = new System.Windows.Forms.Padding(0);
         this.graphGridNodeStressData.ColumnCount = 2;
@@ -259,21 +259,21 @@ public partial class basicGui : System.Windows.Forms.Form {
         this.graphGridNodeStressData.Controls.Add(this.graphLinkLabelShowNodeInfo, 1, 0);
         this.graphGridNodeStressData.RowCount = 1;
         // Node stress data checkbox
-        ((System.Windows.Forms.ButtonBase)(this.graphCheckboxShowNodeStress)).AutoSize = true;
+        this.graphCheckboxShowNodeStress.AutoSize = true;
         this.graphCheckboxShowNodeStress.Anchor = System.Windows.Forms.AnchorStyles.Left;
         this.graphCheckboxShowNodeStress.Margin = new System.Windows.Forms.Padding(3, 10, 3, 3);
         this.graphCheckboxShowNodeStress.Checked = true;
-        ((System.Windows.Forms.ButtonBase)(this.graphCheckboxShowNodeStress)).Text = "Plot node stress data";
+        this.graphCheckboxShowNodeStress.Text = "Plot node stress data";
         this.toolTip1.SetToolTip(this.graphCheckboxShowNodeStress, "Plot stress data of all selected nodes in View Node Informations table if availa" +
                 "ble.");
         // link lable
-        ((System.Windows.Forms.Label)(this.graphLinkLabelShowNodeInfo)).AutoSize = true;
+        this.graphLinkLabelShowNodeInfo.AutoSize = true;
         this.graphLinkLabelShowNodeInfo.Anchor = System.Windows.Forms.AnchorStyles.Left;
         this.graphLinkLabelShowNodeInfo.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
         this.graphLinkLabelShowNodeInfo.Click += new System.EventHandler(this.OnViewNodeInfor_Click);
         this.toolTip1.SetToolTip(this.graphLinkLabelShowNodeInfo, "Click to show View Node Informations table.");
         // grid Element Stress Data
-        ((System.Windows.Forms.Panel)(this.graphGridElemStressData)).AutoSize = true;
+        this.graphGridElemStressData.AutoSize = true;
         this.graphGridElemStressData.Dock = System.Windows.Forms.DockStyle.Top;
         this.graphGridElemStressData.Margin = new System.Windows.Forms.Padding(0);
         this.graphGridElemStressData.ColumnCount = 2;
@@ -283,14 +283,14 @@ public partial class basicGui : System.Windows.Forms.Form {
         this.graphGridElemStressData.Controls.Add(this.graphLinkLabelShowElemInfo, 1, 0);
         this.graphGridElemStressData.RowCount = 1;
         // Element stress data checkbox
-        ((System.Windows.Forms.ButtonBase)(this.graphCheckboxShowElemStress)).AutoSize = true;
+        this.graphCheckboxShowElemStress.AutoSize = true;
         this.graphCheckboxShowElemStress.Anchor = System.Windows.Forms.AnchorStyles.Left;
         this.graphCheckboxShowElemStress.Checked = true;
-        ((System.Windows.Forms.ButtonBase)(this.graphCheckboxShowElemStress)).Text = "Plot element stress data";
+        this.graphCheckboxShowElemStress.Text = "Plot element stress data";
         this.toolTip1.SetToolTip(this.graphCheckboxShowElemStress, "Plot stress data of all selected elements in View Element Informations table if" +
                 " available.");
         // link lable
-        ((System.Windows.Forms.Label)(this.graphLinkLabelShowElemInfo)).AutoSize = true;
+        this.graphLinkLabelShowElemInfo.AutoSize = true;
         this.graphLinkLabelShowElemInfo.Anchor = System.Windows.Forms.AnchorStyles.Left;
         this.graphLinkLabelShowElemInfo.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
         this.graphLinkLabelShowElemInfo.Click += new System.EventHandler(this.OnViewElemInfor_Click);
@@ -313,14 +313,14 @@ public partial class basicGui : System.Windows.Forms.Form {
         this.graphGridChannels.RowStyles.Add(new System.Windows.Forms.RowStyle());
         this.graphGridChannels.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
         // label info
-        ((System.Windows.Forms.Label)(this.graphLabelChannels)).AutoSize = true;
+        this.graphLabelChannels.AutoSize = true;
         this.graphLabelChannels.Text = "No channel loaded.";
         // labels
-        ((System.Windows.Forms.Label)(this.graphLabelHeight)).AutoSize = true;
+        this.graphLabelHeight.AutoSize = true;
         this.graphLabelHeight.Anchor = System.Windows.Forms.AnchorStyles.Right;
         this.graphLabelHeight.Text = "Height:";
         this.toolTip1.SetToolTip(this.graphLabelHeight, "Set graph height in pixel");
-        ((System.Windows.Forms.Label)(this.graphLabelWidth)).AutoSize = true;
+        this.graphLabelWidth.AutoSize = true;
         this.graphLabelWidth.Anchor = System.Windows.Forms.AnchorStyles.Right;
         this.graphLabelWidth.Text = "Width:";
         this.toolTip1.SetToolTip(this.graphLabelWidth, "Set graph width in pixel");
@@ -330,9 +330,9 @@ public partial class basicGui : System.Windows.Forms.Form {
         this.graphTextBoxWidth.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
         this.toolTip1.SetToolTip(this.graphTextBoxWidth, "Set graph width in pixel");
         // checkbox select all channels
-        ((System.Windows.Forms.ButtonBase)(this.graphCheckBoxSelectAllChannels)).AutoSize = true;
+        this.graphCheckBoxSelectAllChannels.AutoSize = true;
         this.graphCheckBoxSelectAllChannels.Margin = new System.Windows.Forms.Padding(6, 3, 3, 3);
-        ((System.Windows.Forms.ButtonBase)(this.graphCheckBoxSelectAllChannels)).Text = "Select All";
+        this.graphCheckBoxSelectAllChannels.Text = "Select All";
         this.graphCheckBoxSelectAllChannels.CheckedChanged += new System.EventHandler(this.graphCheckBoxSelectAllChannels_CheckedChanged);
         // treeViewChannels
         this.graphTreeViewChannels.CheckBoxes = true;
@@ -350,12 +350,12 @@ public partial class basicGui : System.Windows.Forms.Form {
         this.graphGroupBoxPosition.Controls.Add(this.graphGridPosition);
         // tableLayoutPanelPosition
         int columnWidth = System.Windows.Forms.SystemInformation.VerticalScrollBarWidth * 2;
-        ((System.Windows.Forms.Panel)(this.graphGridPosition)).AutoSize = true;
+        this.graphGridPosition.AutoSize = true;
         this.graphGridPosition.Dock = System.Windows.Forms.DockStyle.Top;
         this.graphGridPosition.ColumnCount = 5;
-        this.graphGridPosition.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, ((int)(columnWidth))));
-        this.graphGridPosition.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, ((int)(columnWidth))));
-        this.graphGridPosition.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, ((int)(columnWidth))));
+        this.graphGridPosition.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, columnWidth));
+        this.graphGridPosition.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, columnWidth));
+        this.graphGridPosition.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, columnWidth));
         this.graphGridPosition.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
         this.graphGridPosition.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
         this.graphGridPosition.Controls.Add(this.graphButtonTopLeft, 0, 0);
@@ -380,7 +380,7 @@ public partial class basicGui : System.Windows.Forms.Form {
         this.graphGroupBoxTime.Padding = new System.Windows.Forms.Padding(6);
         this.graphGroupBoxTime.Controls.Add(this.graphGridTime);
         // tableLayoutPanelTime
-        ((System.Windows.Forms.Panel)(this.graphGridTime)).AutoSize = true;
+        this.graphGridTime.AutoSize = true;
         this.graphGridTime.Dock = System.Windows.Forms.DockStyle.Top;
         this.graphGridTime.ColumnCount = 2;
         this.graphGridTime.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
@@ -391,20 +391,20 @@ public partial class basicGui : System.Windows.Forms.Form {
         this.graphGridTime.Controls.Add(this.graphNumericEndTime, 1, 1);
         this.graphGridTime.RowCount = 2;
         // labels
-        ((System.Windows.Forms.Label)(this.graphLabelStartTime)).AutoSize = true;
+        this.graphLabelStartTime.AutoSize = true;
         this.graphLabelStartTime.Anchor = System.Windows.Forms.AnchorStyles.Left;
         this.graphLabelStartTime.Text = "Start time:";
-        ((System.Windows.Forms.Label)(this.graphLabelEndTime)).AutoSize = true;
+        this.graphLabelEndTime.AutoSize = true;
         this.graphLabelEndTime.Anchor = System.Windows.Forms.AnchorStyles.Left;
         this.graphLabelEndTime.Text = "End time:";
-        ((System.Windows.Forms.UpDownBase)(this.graphNumericStartTime)).AutoSize = true;
+        this.graphNumericStartTime.AutoSize = true;
         this.graphNumericStartTime.DecimalPlaces = 2;
-        ((System.Windows.Forms.UpDownBase)(this.graphNumericEndTime)).AutoSize = true;
+        this.graphNumericEndTime.AutoSize = true;
         this.graphNumericEndTime.DecimalPlaces = 2;
         this.graphPanel.saveButton.Click += new System.EventHandler(this.graphPanel_saveButton_Click);
         this.graphPanel.cancelButton.Click += new System.EventHandler(this.editPanel_CancelButton_Click);
-        ((System.Windows.Forms.ButtonBase)(this.graphPanel.saveButton)).Text = "Apply";
-        ((System.Windows.Forms.ButtonBase)(this.graphPanel.cancelButton)).Text = "Close";
+        this.graphPanel.saveButton.Text = "Apply";
+        this.graphPanel.cancelButton.Text = "Close";
         this.graphMainGrid.ResumeLayout(false);
         this.graphMainGrid.PerformLayout();
         this.graphMainGridInvisible.ResumeLayout(false);

@@ -25,13 +25,13 @@ public partial class basicGui : System.Windows.Forms.Form {
 	public void InitScreenSizeSetupPanel() {
 		if (this.screenSizePanel == null) {
 			this.screenSizePanel = new templateEditPanel("Video Screen Size Setup");
-			this.screenSizeLayoutPanel = (new System.Windows.Forms.TableLayoutPanel());
-			this.screenSizeWidthHeightGroupBox = (new System.Windows.Forms.GroupBox());
-			this.screenSizeWidthHeightLayoutPanel = (new System.Windows.Forms.TableLayoutPanel());
-			this.screenSizeWidthLabel = (new System.Windows.Forms.Label());
-			this.screenSizeWidthTextBox = (new System.Windows.Forms.TextBox());
-			this.screenSizeHeightLabel = (new System.Windows.Forms.Label());
-			this.screenSizeHeightTextBox = (new System.Windows.Forms.TextBox());
+			this.screenSizeLayoutPanel = new System.Windows.Forms.TableLayoutPanel();
+			this.screenSizeWidthHeightGroupBox = new System.Windows.Forms.GroupBox();
+			this.screenSizeWidthHeightLayoutPanel = new System.Windows.Forms.TableLayoutPanel();
+			this.screenSizeWidthLabel = new System.Windows.Forms.Label();
+			this.screenSizeWidthTextBox = new System.Windows.Forms.TextBox();
+			this.screenSizeHeightLabel = new System.Windows.Forms.Label();
+			this.screenSizeHeightTextBox = new System.Windows.Forms.TextBox();
 			this.screenSizePanel.SuspendLayout();
 			this.screenSizeLayoutPanel.SuspendLayout();
 			this.screenSizeWidthHeightGroupBox.SuspendLayout();

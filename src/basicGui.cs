@@ -261,17 +261,17 @@ public partial class basicGui : System.Windows.Forms.Form
 	{
 		fatigueLoadPairsPanel = new templateEditPanel("Fatigue Load Pairs");
 
-		fatigueLoadPairsLayoutPanel = (new System.Windows.Forms.TableLayoutPanel());
-		fatigueLoadPairsDataGrid = (new System.Windows.Forms.DataGridView());
-		fatigueLoadPairsColumnT1 = (new System.Windows.Forms.DataGridViewTextBoxColumn());
-		fatigueLoadPairsColumnT2 = (new System.Windows.Forms.DataGridViewTextBoxColumn());
-		fatigueLoadPairsColumnDamage1 = (new System.Windows.Forms.DataGridViewTextBoxColumn());
-		fatigueLoadPairsColumnDamage2 = (new System.Windows.Forms.DataGridViewTextBoxColumn());
-		fatigueLoadPairsColumnAccum = (new System.Windows.Forms.DataGridViewTextBoxColumn());
-		fatigueLoadPairsButtonPlayStop = (new System.Windows.Forms.Button());
-		fatigueLoadPairsPlayStopLayout = (new System.Windows.Forms.TableLayoutPanel());
-		fatigueLoadPairsSpeed = (new SpeedNumericUpDown());
-		fatigueLoadPairsSpeedLabel = (new System.Windows.Forms.Label());
+		fatigueLoadPairsLayoutPanel = new System.Windows.Forms.TableLayoutPanel();
+		fatigueLoadPairsDataGrid = new System.Windows.Forms.DataGridView();
+		fatigueLoadPairsColumnT1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+		fatigueLoadPairsColumnT2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+		fatigueLoadPairsColumnDamage1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+		fatigueLoadPairsColumnDamage2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+		fatigueLoadPairsColumnAccum = new System.Windows.Forms.DataGridViewTextBoxColumn();
+		fatigueLoadPairsButtonPlayStop = new System.Windows.Forms.Button();
+		fatigueLoadPairsPlayStopLayout = new System.Windows.Forms.TableLayoutPanel();
+		fatigueLoadPairsSpeed = new SpeedNumericUpDown();
+		fatigueLoadPairsSpeedLabel = new System.Windows.Forms.Label();
 		((System.ComponentModel.ISupportInitialize)(fatigueLoadPairsDataGrid)).BeginInit();
 		fatigueLoadPairsPanel.SuspendLayout();
 		fatigueLoadPairsLayoutPanel.SuspendLayout();
@@ -292,14 +292,14 @@ public partial class basicGui : System.Windows.Forms.Form
 		fatigueLoadPairsLayoutPanel.AutoSize = true;
 		fatigueLoadPairsLayoutPanel.AutoScroll = true;
 		fatigueLoadPairsLayoutPanel.ColumnCount = 1;
-		fatigueLoadPairsLayoutPanel.ColumnStyles.Add((new System.Windows.Forms.ColumnStyle()));
+		fatigueLoadPairsLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
 		fatigueLoadPairsLayoutPanel.Controls.Add(this.fatigueLoadPairsDataGrid, 0, 0);
 		fatigueLoadPairsLayoutPanel.Controls.Add(this.fatigueLoadPairsPlayStopLayout, 0, 1);
 
 		fatigueLoadPairsLayoutPanel.Dock = System.Windows.Forms.DockStyle.Fill;
 		fatigueLoadPairsLayoutPanel.RowCount = 2;
-		fatigueLoadPairsLayoutPanel.RowStyles.Add((new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F)));
-		fatigueLoadPairsLayoutPanel.RowStyles.Add((new System.Windows.Forms.RowStyle()));
+		fatigueLoadPairsLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+		fatigueLoadPairsLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle());
 
 		fatigueLoadPairsDataGrid.AllowUserToAddRows = false;
 		fatigueLoadPairsDataGrid.AllowUserToDeleteRows = false;
@@ -360,7 +360,7 @@ public partial class basicGui : System.Windows.Forms.Form
 		fatigueLoadPairsPlayStopLayout.Location = new System.Drawing.Point(0, 27);
 		fatigueLoadPairsPlayStopLayout.Name = "fatigueLoadPairsMotionSpeedLayout";
 		fatigueLoadPairsPlayStopLayout.RowCount = 1;
-		fatigueLoadPairsPlayStopLayout.RowStyles.Add((new System.Windows.Forms.RowStyle()));
+		fatigueLoadPairsPlayStopLayout.RowStyles.Add(new System.Windows.Forms.RowStyle());
 
 		fatigueLoadPairsButtonPlayStop.AutoSize = true;
 		fatigueLoadPairsButtonPlayStop.Text = "Play";
@@ -403,10 +403,10 @@ public partial class basicGui : System.Windows.Forms.Form
 	{
 		op2visTablePanel = new templateEditPanel("");
 
-		op2visTableLayoutPanel = (new System.Windows.Forms.TableLayoutPanel());
-		op2visTableDataGrid = (new System.Windows.Forms.DataGridView());
-		op2visTableColumnLoadCase = (new System.Windows.Forms.DataGridViewTextBoxColumn());
-		op2visTableColumnStressComp = (new System.Windows.Forms.DataGridViewTextBoxColumn());
+		op2visTableLayoutPanel = new System.Windows.Forms.TableLayoutPanel();
+		op2visTableDataGrid = new System.Windows.Forms.DataGridView();
+		op2visTableColumnLoadCase = new System.Windows.Forms.DataGridViewTextBoxColumn();
+		op2visTableColumnStressComp = new System.Windows.Forms.DataGridViewTextBoxColumn();
 		((System.ComponentModel.ISupportInitialize)(op2visTableDataGrid)).BeginInit();
 		op2visTablePanel.SuspendLayout();
 		op2visTableLayoutPanel.SuspendLayout();
@@ -426,11 +426,11 @@ public partial class basicGui : System.Windows.Forms.Form
 		op2visTableLayoutPanel.AutoSize = true;
 		op2visTableLayoutPanel.AutoScroll = true;
 		op2visTableLayoutPanel.ColumnCount = 1;
-		op2visTableLayoutPanel.ColumnStyles.Add((new System.Windows.Forms.ColumnStyle()));
+		op2visTableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
 		op2visTableLayoutPanel.Controls.Add(this.op2visTableDataGrid, 0, 0);
 		op2visTableLayoutPanel.Dock = System.Windows.Forms.DockStyle.Fill;
 		op2visTableLayoutPanel.RowCount = 1;
-		op2visTableLayoutPanel.RowStyles.Add((new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F)));
+		op2visTableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
 
 		op2visTableDataGrid.AllowUserToAddRows = false;
 		op2visTableDataGrid.AllowUserToDeleteRows = false;

@@ -8,11 +8,10 @@ using System.Windows.Forms;
 		public numericUpDownMenuItem()
 			: base(new NumericUpDown())
 		{
-			NumericUpDown num = Control as NumericUpDown;
-			control = num;
+			control = Control as NumericUpDown;
 			try
 			{
-				num.AutoSize = false;
+				control.AutoSize = false;
 			}
 			catch {
 				this.Dispose(true);
